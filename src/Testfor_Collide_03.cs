@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class Testfor_Collide_03 : MonoBehaviour
+{
+		
+        public GameObject cube3;
+		
+        void Start()
+        {
+			
+        }
+
+        /// <summary>
+        /// This stores the entering object's name as cube3's material name. Each later entry
+        /// overwrites it.
+        /// </summary>
+        void OnTriggerEnter(Collider C2)
+        {
+            cube3.gameObject.renderer.material.name=C2.gameObject.name;
+        }
+
+        // Update is called once per frame
+        void Update()
+        {
+          
+        }
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class Testfor_Collide_05 : MonoBehaviour
+{
+		
+        public GameObject cube5;
+		
+        void Start()
+        {
+			
+        }
+
+        /// <summary>
+        /// This stores the entering object's name as cube5's material name. Each later entry
+        /// overwrites it.
+        /// </summary>
+        void OnTriggerEnter(Collider C4)
+        {
+            cube5.gameObject.renderer.material.name=C4.gameObject.name;
+        }
+
+        // Update is called once per frame
+        void Update()
+        {
+          
+        }
+}

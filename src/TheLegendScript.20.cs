@@ -1,0 +1,445 @@
+using UnityEngine;
+public partial class TheLegendScript : MonoBehaviour {
+	void CommonFuntionSpin_Max()	// for spin
+{
+	introMusic.active=false;	
+	audio.PlayOneShot(SpinButtonClick);			
+	Audio_MusicStatus = false;
+	myAudioSource.Play();
+	myAudioSource.volume=1;
+	JackpotAudioCode.active=false;		
+	MediumLineAudio.active=false;	
+	SmallLineAudio.active=false;		
+    popUpTreeBoolLabel=false;
+    popUpDragonBoolLabel=false;
+    popUpHobbitBoolLabel=false;
+    popUpOrcBoolLabel=false;  	
+	popUpTree.gameObject.active=false;
+    popUpHobbit.gameObject.active=false;
+    popUpDragon.gameObject.active=false;
+    popUpOrc.gameObject.active=false;	
+    popUpElfBoolLabel=false;
+ 	popUpElf.gameObject.active=false;
+ 	spinTimer=1.56f;
+ 	moneyTimer=7f;	
+	defaultScore123=0;
+	winAmount=0;
+	WinScoreTest=1;
+	spritxt.Text=string.Empty;	// for win score hide
+	ForWinScore=true;	
+	scoreAddTest=true;	
+	minigameBool=true;
+	runBool=false;	
+	PhpInteractionScript.alreadyRegistered = true;	
+	line1Obj=false;	
+	line2Obj=false;	
+	line3Obj=false;	
+	line4Obj=false;	
+	line5Obj=false;
+	line6Obj=false;
+	line7Obj=false;	
+	line8Obj=false;	
+	line9Obj=false;	
+	line10Obj=false;
+	line11Obj=false;
+	line12Obj=false;
+	line13Obj=false;
+	line14Obj=false;
+	line15Obj=false;
+	line16Obj=false;
+	line17Obj=false;
+ 	if(popUpOrcCount1==1)
+ 	{
+ 			popUpOrcCount2=1;
+ 			popUpOrcBool=true;
+ 	}
+ 	if(popUpOrcCount1==2)
+ 	{
+ 			popUpOrcCount1=0;
+ 			popUpOrcCount2=0;
+ 			popUpOrcBool=false;	
+    		popUpOrcBoolLabel=false;
+ 	
+ 	}	
+ 	if(popUpElfCount1==1)
+ 	{
+ 			popUpElfCount2=1;
+ 			popUpElfBool=true;
+ 	}
+ 	if(popUpElfCount1==2)
+ 	{
+ 			popUpElfCount2=2;
+ 	}	
+ 	if(popUpElfCount1==3)	
+ 	{
+ 			popUpOrcCount1=0;
+ 			popUpOrcCount2=0;
+ 			popUpOrcBool=false;	
+    		popUpOrcBoolLabel=false;		
+ 			popUpElfCount1=0;
+ 			popUpElfCount2=0;
+ 			popUpElfBool=false;	
+    		popUpElfBoolLabel=false;						
+	}	 		 
+		for (int i=0;i<15;i=i+1)	// for glow vanish
+	{
+		GlowGO[i].gameObject.active = false;
+		AwardGlowGO[i].renderer.enabled=false;
+		DragonFiringSystem[i].active=false;
+		LegendSpriteSystem[i].renderer.enabled=false;		
+	}	
+	for (int x=0;x<18;x=x+1)	// Notch vanish
+	{
+			Notchs[x].GetComponent<GUITexture>().enabled=false;	
+	}		
+	cube_1.renderer.material.name=string.Empty;			// for spin material and symbols assigining nothing
+	cube_2.renderer.material.name=string.Empty;	
+	cube_3.renderer.material.name=string.Empty;	
+	cube_4.renderer.material.name=string.Empty;	
+	cube_5.renderer.material.name=string.Empty;
+	cube_6.renderer.material.name=string.Empty;
+	cube_7.renderer.material.name=string.Empty;
+	cube_8.renderer.material.name=string.Empty;
+	cube_9.renderer.material.name=string.Empty;
+	cube_10.renderer.material.name=string.Empty;
+	cube_11.renderer.material.name=string.Empty;
+	cube_12.renderer.material.name=string.Empty;
+	cube_13.renderer.material.name=string.Empty;
+	cube_14.renderer.material.name=string.Empty;
+	cube_15.renderer.material.name=string.Empty;			
+}
+	void DisplayLineTexturesText()	// for select line texts
+{	SelectLineTextDisplay=SelectLineText;
+		GUI.DrawTexture(new Rect (Screen.width /2.254f,Screen.height/1.091f, Screen.width/6.67f,Screen.height/12f), LineTexturesText[SelectLineTextDisplay+1]);			
+}
+	void DisplayBetTexturesText()	// for select bet texts
+{	BetTextDisplay=BetText;
+		GUI.DrawTexture(new Rect (Screen.width /3.902f,Screen.height/1.091f, Screen.width/6.67f,Screen.height/12f), BetTextureText[BetTextDisplay+1]);							
+}
+	public void AddValueTolineShow()	// Add value for Line show
+{
+			if(SelectLineText==0)
+			{
+				Line1Hide1=4;
+			}
+			if(SelectLineText==1)	
+			{		Line2Hide1=4;			
+						Line1Hide1=4;				
+			}
+			if(SelectLineText==2)	
+			{		Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;																		
+			}
+			if(SelectLineText==3)	
+			{	
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;																							
+			}
+			if(SelectLineText==4)	
+			{	
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;																											
+			}
+			if(SelectLineText==5)	
+			{				
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;																																			
+			}
+			if(SelectLineText==6)	
+			{	
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;	 																																								
+			}
+			if(SelectLineText==7)	
+			{	
+						Line8Hide1=4;
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;	 																																																	
+			}	
+			if(SelectLineText==8)	
+			{	
+						Line9Hide1=4;
+						Line8Hide1=4;
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;	 																																																						
+			}					
+			if(SelectLineText==9)	
+			{	
+						Line10Hide1=4;
+						Line9Hide1=4;
+						Line8Hide1=4;
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;	 																																																								
+			}																
+			if(SelectLineText==10)	
+			{	
+						Line11Hide1=4;
+						Line10Hide1=4;
+						Line9Hide1=4;
+						Line8Hide1=4;
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;	 																																																										
+			}		
+			if(SelectLineText==11)	
+			{	
+						Line12Hide1=4;
+						Line11Hide1=4;
+						Line10Hide1=4;
+						Line9Hide1=4;
+						Line8Hide1=4;
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;	 																																																													
+			}			
+			if(SelectLineText==12)	
+			{	
+						Line13Hide1=4;
+						Line12Hide1=4;
+						Line11Hide1=4;
+						Line10Hide1=4;
+						Line9Hide1=4;
+						Line8Hide1=4;
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;	 																																																												
+			}	
+			if(SelectLineText==13)	
+			{	
+						Line14Hide1=4;
+						Line13Hide1=4;
+						Line12Hide1=4;
+						Line11Hide1=4;
+						Line10Hide1=4;
+						Line9Hide1=4;
+						Line8Hide1=4;
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;	 																																																																
+			}										
+			if(SelectLineText==14)	
+			{	
+						Line15Hide1=4;
+						Line14Hide1=4;
+						Line13Hide1=4;
+						Line12Hide1=4;
+						Line11Hide1=4;
+						Line10Hide1=4;
+						Line9Hide1=4;
+						Line8Hide1=4;
+						Line7Hide1=4;
+						Line6Hide1=4;
+						Line5Hide1=4;
+						Line4Hide1=4;
+						Line3Hide1=4;	 
+						Line2Hide1=4;			
+						Line1Hide1=4;
+		
+			}			
+}
+	void TestConditions() // To check the selected lines
+{	
+				if(minigameBool)
+				{
+					MiniGame();
+					if(moneyTimer==0)
+					{
+						minigameBool=false;
+					}
+				}
+			if(SelectLineText==0)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;		
+						LineOne();
+						scoreAddTest=false;						
+					}	
+			}					
+			else	if(SelectLineText==1)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;							
+						LineTwo();
+						scoreAddTest=false;						
+					}	
+			}
+			else if(SelectLineText==2)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;				
+						LineThree();	
+						scoreAddTest=false;
+												
+					}	
+			}
+			else	if(SelectLineText==3)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;																		
+						LineFour();
+						scoreAddTest=false;						
+					}	
+			}
+			else if(SelectLineText==4)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;									
+						LineFive();
+						scoreAddTest=false;						
+					}	
+			}
+			else if(SelectLineText==5)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;				
+						LineSix();	
+						scoreAddTest=false;
+					}	
+			}
+			else	if(SelectLineText==6)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;									
+						LineSeven();	
+					scoreAddTest=false;	
+					}	
+			}
+			else	if(SelectLineText==7)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;									
+						LineEight();
+						scoreAddTest=false;						
+					}	
+			}
+			else	if(SelectLineText==8)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;				
+						LineNine();	
+					scoreAddTest=false;	
+					}		
+			}
+			else	if(SelectLineText==9)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;									
+						LineTen();	
+						scoreAddTest=false;					
+					}	
+			}
+			else	if(SelectLineText==10)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;				
+						LineEleven();	
+					scoreAddTest=false;	
+					}	
+			}
+			else	if(SelectLineText==11)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;										
+						LineTweleve();	
+						scoreAddTest=false;					
+					}		
+			}
+			else	if(SelectLineText==12)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;										
+			
+						LineThirteen();	
+						scoreAddTest=false;													
+					}	
+			}
+			else	if(SelectLineText==13)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;				
+						LineFourteen();	
+						scoreAddTest=false;					
+					}	
+			}
+			else if(SelectLineText==14)	
+			{						
+					if(scoreAddTest)
+					{
+						Scorecal=0;				
+						LineFifteen();	
+						scoreAddTest=false;					
+					}	
+			}			
+} 
+	void BetandLineValue_Fun()
+{
+		int x=SelectLineText;
+		int y =BetText;	
+	if(SelectLineText>=0 && x==SelectLineText && y==BetText)
+	{
+			DisplaylineScore=(SelectLineText+1)*(BetText+1);
+			BetAndLinescore=DisplaylineScore/(SelectLineText+1);
+		
+	}
+}
+}
