@@ -1,39 +1,6 @@
 using UnityEngine;
 
 public partial class TheLegendScript : MonoBehaviour {
-	public GameObject cube_1;
-	public GameObject cube_4;
-	public GameObject cube_7;
-	public GameObject cube_10;
-	public GameObject cube_13;
-
-    public GameObject JackpotAudioCode;
-	
-	private int defaultScore123; 
-	
-	private float Line2Hide;
-	
-	private int LineSound2;
-	private int Scorecal;
-	
-	
-	private int BetAndLinescore;
-	
-	private bool line2Obj;
-	
-	public Sprite popUpHobbit;
-	private GameObject[] AwardGlowGO;
-	
-	private Material[] AwardObjGlow;
-	
-	private int shield_line2; private int shield_line3; private int shield_line4; private int shield_line5;
-	private int orc_line2; private int orc_line3; private int orc_line4; private int orc_line5;
-	private int eye_line2; private int eye_line3; private int eye_line4; private int eye_line5;
-	private int ring_line2; private int ring_line3; private int ring_line4; private int ring_line5;
-	private int elf_line2; private int elf_line3; private int elf_line4; private int elf_line5;
-	private int sword_line2; private int sword_line3; private int sword_line4; private int sword_line5;
-	private int hobbits_line3; private int hobbits_line4; private int hobbits_line5; 	
-	
 	/// <summary>
 	/// Scores the payline that runs through cube_1, cube_4, cube_7, cube_10 and cube_13, counting
 	/// matching symbols from the leftmost reel. At most one branch runs per call. If no branch

@@ -3,142 +3,15 @@ using System.Collections;
 
 public partial class TheLegendScript : MonoBehaviour
 {
-    public GUIStyle fontStyle;
-
-    //Number of Lines in the game
-    public GameObject[] Lines_Textures = new GameObject[15];
-    public float Line1Hide;
-    public float Line2Hide;
-    public float Line3Hide;
-    public float Line4Hide;
-    public float Line5Hide;
-    public float Line6Hide;
-    public float Line7Hide;
-    public float Line8Hide;
-    public float Line9Hide;
-    public float Line10Hide;
-    public float Line11Hide;
-    public float Line12Hide;
-    public float Line13Hide;
-    public float Line14Hide;
-    public float Line15Hide;
-    public float Line16Hide;
-    public float Line17Hide;
-
-    public float Line1Hide1;
-    public float Line2Hide1;
-    public float Line3Hide1;
-    public float Line4Hide1;
-    public float Line5Hide1;
-    public float Line6Hide1;
-    public float Line7Hide1;
-    public float Line8Hide1;
-    public float Line9Hide1;
-    public float Line10Hide1;
-    public float Line11Hide1;
-    public float Line12Hide1;
-    public float Line13Hide1;
-    public float Line14Hide1;
-    public float Line15Hide1;
-
-    // on and off 
-    public Texture2D[] Audio_Textures = new Texture2D[4];
-    public bool Audio_MusicStatus;
-    public bool Audio_SoundStatus;
-
-    public int SelectLineText;
-    public Texture2D[] LineTexturesText = new Texture2D[15];
-    public int BetText;
-    public Texture2D[] BetTextureText = new Texture2D[6];
-    public Texture2D popUPTreeTexture;
-    public Texture2D popUPHobbitTexture;
-    public Texture2D popUPDragonTexture;
-    public Texture2D popUPOrcTexture;
-    public Texture2D popUpElfTexture;
-    public Texture2D payOutTexture;
-    public Texture2D BuyCoinsTexture;
-    public Texture2D CommonBG;
-
-    public int DisplaylineScore;
-
-    public int defaultScore;
-    public int winAmount;
-
-    public float oldTime;
-    public float curTime;
-    public bool runBool;
-
-    public float spinTimer;
-    public bool spinBtnAct;
-
-    public bool payoutbool;
-    public bool popUpTreeBool;
-    public bool popUpTreeBoolLabel;
-
-    public bool BuyCoinsBool;
-    public bool popUpDradonBool;
-    public bool popUpDragonBoolLabel;
-
-    public GameObject[] Notchs = new GameObject[18];
-    public GameObject[] AwardGlowGO = new GameObject[18];
-
-    public Material[] AwardObjGlow = new Material[10];
-
     public Texture2D[] awrdnm = new Texture2D[15];
     public Texture2D[] awrdimg = new Texture2D[25];
 
-    public AudioSource myAudioSource;
-    public GameObject[] DragonFiringSystem = new GameObject[15];
-    public GameObject[] LegendSpriteSystem = new GameObject[15];
-
-    public GameObject introMusic;
     public GameObject minigamePanel;
-
-    public int defaultScore123;
-
-    public bool ForWinScore;
 
     public int AllAudioBool;
 
-    public int popUpOrcCount1;
-    public int popUpOrcCount2;
-    public bool popUpOrcBool;
-    public bool popUpOrcBoolLabel;
-
-    public int popUpElfCount1;
-    public int popUpElfCount2;
-    public bool popUpElfBool;
-    public bool popUpElfBoolLabel;
-
-    public int WinScoreTest;
     public int popUpHobbitCount;
     public bool popUpHobbitBool;
-    public bool popUpHobbitBoolLabel;
-
-    public AudioClip ButtonClick;
-
-    public int popUpDradonCount;
-
-    public PackedSprite popUpTree;
-    public PackedSprite popUpHobbit;
-    public PackedSprite popUpDragon;
-    public PackedSprite popUpOrc;
-    public PackedSprite popUpElf;
-
-    public SpriteText spritxt;
-
-    public bool minigameActiveDeactive;
-
-    public GameObject miniGameSet;
-    public GameObject miniGameCode;
-
-    public float moneyTimer;
-
-    public bool miniGameWaiting;
-
-    public GameObject JackpotAudioCode;
-    public GameObject MediumLineAudio;
-    public GameObject SmallLineAudio;
 
     void Start()
     {
