@@ -77,7 +77,7 @@ namespace UnityEngine
 		public static void Frame()
 		{
 			foreach (MonoBehaviour b in behaviours.ToArray())
-				if (Runs(b) && !b.started)
+				if (b.enabled && b.gameObject.active && !b.started)
 				{
 					b.started = true;
 					Send(b, "Start", null);
@@ -104,9 +104,10 @@ namespace UnityEngine
 			time = frame * FrameTime;
 		}
 
+		/// <summary>Update and OnGUI go to started scripts on active objects; one activated mid-frame starts next frame.</summary>
 		static bool Runs(MonoBehaviour b)
 		{
-			return b.enabled && b.gameObject.active;
+			return b.started && b.enabled && b.gameObject.active;
 		}
 
 		/// <summary>Active colliders that start to overlap send OnTriggerEnter to the scripts on each side.</summary>

@@ -1,0 +1,96 @@
+// Plays the game in the example's scene, against a score server and a page stand-in of its own.
+using System;
+using System.Linq;
+using System.Reflection;
+using GameServer;
+using UnityEngine;
+using WebPage;
+using Xunit;
+
+// The engine's player is one per process: tests take turns.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public sealed class Play : IDisposable
+{
+	public readonly ScoreServer Server = new ScoreServer();
+	public readonly HostPage Page = new HostPage();
+	public readonly Scene Scene;
+
+	/// <summary>Starts the game; a stored score makes the player a known one.</summary>
+	public Play(int? storedScore = null)
+	{
+		if (storedScore != null)
+			Server.Scores[Page.PlayerId] = storedScore.Value;
+		PlayerLoop.PageAddress = Server.Address;
+		PlayerLoop.Page = Page.Call;
+		Scene = Scene.Build();
+		Wait(0.1);
+	}
+
+	public TheLegendScript Game { get { return Scene.Game; } }
+
+	public void Frames(int count)
+	{
+		for (int i = 0; i < count; i++)
+			PlayerLoop.Frame();
+	}
+
+	public void Wait(double seconds)
+	{
+		Frames((int)Math.Round(seconds / PlayerLoop.FrameTime));
+	}
+
+	public void Click(string style)
+	{
+		Rect r = PlayerLoop.Shown.Last(d => d.Kind == "button" && d.Name == style).Rect;
+		ClickAt(r.x + r.width / 2, r.y + r.height / 2);
+	}
+
+	/// <summary>Clicks in one frame and lets the next draw what the click did.</summary>
+	public void ClickAt(float x, float y)
+	{
+		PlayerLoop.Click(x, y);
+		Frames(2);
+	}
+
+	public string[] Labels(string style)
+	{
+		return PlayerLoop.Shown.Where(d => d.Kind == "label" && d.Name == style).Select(d => d.Text).ToArray();
+	}
+
+	public bool Drawn(string texture)
+	{
+		return PlayerLoop.Shown.Any(d => d.Kind == "texture" && d.Name == texture);
+	}
+
+	/// <summary>Balance, total bet and win, as the slot screen's labels show them.</summary>
+	public int[] Counters { get { return Labels("fontStyle").Select(int.Parse).ToArray(); } }
+
+	/// <summary>A field of the game's script that the screen shows only through its effects.</summary>
+	public T Field<T>(string name)
+	{
+		return (T)typeof(TheLegendScript).GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Game);
+	}
+
+	/// <summary>Sets cells to symbols on reels 1 to 5, as the reel pieces' names would: "A" on reel 1 makes SL_Roll00_A.</summary>
+	public void SetCells(int[] cells, params string[] symbols)
+	{
+		for (int r = 0; r < cells.Length; r++)
+			Scene.Cells[cells[r] - 1].renderer.material.name = "SL_Roll0" + r + "_" + symbols[r];
+	}
+
+	/// <summary>Spins and runs frames until the reels have stopped and scoring is due (spinTimer 0).</summary>
+	public void SpinToScoring(string button = "spin")
+	{
+		Click(button);
+		while (Game.spinTimer != 0)
+			PlayerLoop.Frame();
+	}
+
+	public bool Errors { get { return PlayerLoop.Log.Any(l => l.StartsWith("Exception")); } }
+
+	public void Dispose()
+	{
+		Server.Dispose();
+	}
+}
