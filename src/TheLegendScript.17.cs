@@ -603,7 +603,7 @@ public partial class TheLegendScript : MonoBehaviour {
             AwardGlowGO[14].renderer.enabled = false;
         }
 
-         // Line 9: rows 2, 2, 1, 0, 1 give cells 2, 5, 7, 9, 13, with Notchs[11].
+         // Line 9: rows 2, 2, 1, 0, 0 give cells 2, 5, 7, 9, 12, with Notchs[11].
          if (Line9Hide == 4.5f || Line9Hide == 3.5f || Line9Hide < 3f)
         {
             if (line9Obj)
@@ -619,13 +619,13 @@ public partial class TheLegendScript : MonoBehaviour {
                     GlowGO[5].gameObject.active = false;
                     GlowGO[7].gameObject.active = false;
                     GlowGO[9].gameObject.active = false;
-                    GlowGO[13].gameObject.active = false;
+                    GlowGO[12].gameObject.active = false;
 
                     AwardGlowGO[2].transform.localScale = new Vector3(0.31f, 0.31f, AwardGlowGO[2].transform.localScale.z);
                     AwardGlowGO[5].transform.localScale = new Vector3(0.31f, 0.31f, AwardGlowGO[5].transform.localScale.z);
                     AwardGlowGO[7].transform.localScale = new Vector3(0.31f, 0.31f, AwardGlowGO[7].transform.localScale.z);
                     AwardGlowGO[9].transform.localScale = new Vector3(0.31f, 0.31f, AwardGlowGO[9].transform.localScale.z);
-                    AwardGlowGO[13].transform.localScale = new Vector3(0.31f, 0.31f, AwardGlowGO[13].transform.localScale.z);
+                    AwardGlowGO[12].transform.localScale = new Vector3(0.31f, 0.31f, AwardGlowGO[12].transform.localScale.z);
                 }
                 else if (LineSound9 == 4)
                 {
@@ -670,7 +670,7 @@ public partial class TheLegendScript : MonoBehaviour {
             AwardGlowGO[5].renderer.enabled = false;
             AwardGlowGO[7].renderer.enabled = false;
             AwardGlowGO[9].renderer.enabled = false;
-            AwardGlowGO[13].renderer.enabled = false;
+            AwardGlowGO[12].renderer.enabled = false;
         }
 
          // Line 10: rows 1, 0, 0, 0, 1 give cells 1, 3, 6, 9, 13, with Notchs[12].

@@ -30,8 +30,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// number of glowing cells change with the match count.
 			Line15Hide = 5;
 			line15Obj = true;
-			// This five-shield branch sets 2, while the other five-of-a-kind branches set 5.
-			LineSound15 = 2;		
+			LineSound15 = 5;		
 			AwardGlowGO[2].renderer.material = AwardObjGlow[0];
 			AwardGlowGO[4].renderer.material = AwardObjGlow[0];
 			AwardGlowGO[8].renderer.material = AwardObjGlow[0];

@@ -72,19 +72,35 @@ public sealed class Play : IDisposable
 		return (T)typeof(TheLegendScript).GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Game);
 	}
 
-	/// <summary>Sets cells to symbols on reels 1 to 5, as the reel pieces' names would: "A" on reel 1 makes SL_Roll00_A.</summary>
-	public void SetCells(int[] cells, params string[] symbols)
+	/// <summary>Names the cells as stopped pieces would: the symbol ("A" on reel 1 is SL_Roll00_A) on the given cells, C, which pays nothing, on the rest.</summary>
+	public void SetCells(string symbol, params int[] cells)
 	{
-		for (int r = 0; r < cells.Length; r++)
-			Scene.Cells[cells[r] - 1].renderer.material.name = "SL_Roll0" + r + "_" + symbols[r];
+		for (int n = 1; n <= 15; n++)
+			Scene.Cells[n - 1].renderer.material.name = "SL_Roll0" + (n - 1) / 3 + "_" + (cells.Contains(n) ? symbol : "C");
 	}
 
-	/// <summary>Spins and runs frames until the reels have stopped and scoring is due (spinTimer 0).</summary>
+	/// <summary>Spins once the last spin's timers allow, and runs frames until the reels have stopped and scoring is due.</summary>
 	public void SpinToScoring(string button = "spin")
 	{
+		while (Field<float>("moneyTimer") != 0)
+			PlayerLoop.Frame();
 		Click(button);
 		while (Game.spinTimer != 0)
 			PlayerLoop.Frame();
+	}
+
+	/// <summary>Spins and has the game score the cells that SetCells names.</summary>
+	public void SpinWith(string symbol, params int[] cells)
+	{
+		SpinToScoring();
+		SetCells(symbol, cells);
+		Frames(1);
+	}
+
+	/// <summary>The line of the screen that the example host prints starting so: "glow:", "pop-ups:", "panels:" ...</summary>
+	public string Shows(string start)
+	{
+		return Program.Describe(Scene).Split(Environment.NewLine).First(l => l.StartsWith(start));
 	}
 
 	public bool Errors { get { return PlayerLoop.Log.Any(l => l.StartsWith("Exception")); } }

@@ -67,10 +67,8 @@ public class StartTests
 					// Reels 1 to 4 show their stopped pieces, reel 5 a frame later. The lines are to
 					// score these cells: three shields on line 2 (1, 4, 7) pay 5 x 2 and two on line
 					// 8 (1, 4, 8) pay 5 x 1; C pays nothing.
-					Assert.All(play.Scene.Cells.Take(12), c => Assert.Matches("^SL_Roll0[0-3]_", c.renderer.material.name));
-					for (int n = 1; n <= 12; n++)
-						play.Scene.Cells[n - 1].renderer.material.name = "SL_Roll0" + (n - 1) / 3 + "_C";
-					play.SetCells(new[] { 1, 4, 7 }, "B", "B", "B");
+					Assert.All(play.Scene.Cells.Take(12), c => Assert.True(ShowsThePieceItOverlaps(c)));
+					play.SetCells("B", 1, 4, 7);
 				}
 				play.Frames(1);
 				for (int r = 0; r < 5; r++)
@@ -86,9 +84,15 @@ public class StartTests
 			Assert.Equal(new[] { 740, 75, 15 }, play.Counters);
 			Assert.Equal(740, play.Server.Scores[play.Page.PlayerId]);
 			Assert.Equal("You Have Won:15 Credits", play.Game.spritxt.Text);
-			Assert.All(play.Scene.Cells.Skip(12), c => Assert.Matches("^SL_Roll04_", c.renderer.material.name));
+			Assert.All(play.Scene.Cells.Skip(12), c => Assert.True(ShowsThePieceItOverlaps(c)));
 			Assert.False(play.Errors);
 		}
+	}
+
+	static bool ShowsThePieceItOverlaps(GameObject cell)
+	{
+		GameObject piece = GameObject.Find(cell.renderer.material.name);
+		return piece != null && System.Math.Abs(piece.transform.localPosition.z - cell.transform.localPosition.z) < 0.05f;
 	}
 
 	[Fact]
