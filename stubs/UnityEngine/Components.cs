@@ -33,9 +33,10 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>A ray along +z, the only way the camera looks.</summary>
 	public struct Ray
 	{
-		public Vector3 origin, direction;
+		public Vector3 origin;
 	}
 
 	public struct RaycastHit
@@ -136,7 +137,6 @@ namespace UnityEngine
 			float unitsPerPixel = 2 * size / Screen.height;
 			Ray ray = new Ray();
 			ray.origin = new Vector3(c.x + (position.x - Screen.width / 2f) * unitsPerPixel, c.y + (position.y - Screen.height / 2f) * unitsPerPixel, c.z);
-			ray.direction = new Vector3(0, 0, 1);
 			return ray;
 		}
 	}

@@ -27,7 +27,7 @@ namespace UnityEngine
 
 		public static void DrawTexture(Rect position, Texture2D image)
 		{
-			PlayerLoop.drawn.Add(new Drawn("texture", position, image == null ? null : image.name, null));
+			PlayerLoop.drawn.Add(new Drawn("texture", position, image == null ? "" : image.name, null));
 		}
 
 		public static bool Button(Rect position, string text, GUIStyle style)
