@@ -44,12 +44,7 @@ public static class Program
 					PlayerLoop.Frame();
 			else if (words[0] == "click" && words.Length == 3 && float.TryParse(words[1], out x) && float.TryParse(words[2], out y))
 				Click(x, y);
-			else if (words[0] == "click" && words.Length == 2 && PlayerLoop.Shown.Any(d => d.Kind == "button" && d.Name == words[1]))
-			{
-				Rect r = PlayerLoop.Shown.Last(d => d.Kind == "button" && d.Name == words[1]).Rect;
-				Click(r.x + r.width / 2, r.y + r.height / 2);
-			}
-			else if (words[0] != "show")
+			else if (words[0] != "show" && !(words[0] == "click" && words.Length == 2 && Click(words[1])))
 			{
 				output.WriteLine("? " + line + ": commands are click NAME, click X Y, wait SECONDS, show, quit; the buttons shown are listed");
 				continue;
@@ -65,8 +60,17 @@ public static class Program
 		while ((line = input.ReadLine()) != null);
 	}
 
+	/// <summary>Clicks the centre of the last frame's button with that style, if there is one.</summary>
+	public static bool Click(string style)
+	{
+		Drawn button = PlayerLoop.Shown.LastOrDefault(d => d.Kind == "button" && d.Name == style);
+		if (button != null)
+			Click(button.Rect.x + button.Rect.width / 2, button.Rect.y + button.Rect.height / 2);
+		return button != null;
+	}
+
 	/// <summary>Clicks in one frame and lets the next draw what the click did.</summary>
-	static void Click(float x, float y)
+	public static void Click(float x, float y)
 	{
 		PlayerLoop.Click(x, y);
 		PlayerLoop.Frame();

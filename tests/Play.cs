@@ -42,15 +42,12 @@ public sealed class Play : IDisposable
 
 	public void Click(string style)
 	{
-		Rect r = PlayerLoop.Shown.Last(d => d.Kind == "button" && d.Name == style).Rect;
-		ClickAt(r.x + r.width / 2, r.y + r.height / 2);
+		Assert.True(Program.Click(style), "no " + style + " button on the screen");
 	}
 
-	/// <summary>Clicks in one frame and lets the next draw what the click did.</summary>
 	public void ClickAt(float x, float y)
 	{
-		PlayerLoop.Click(x, y);
-		Frames(2);
+		Program.Click(x, y);
 	}
 
 	public string[] Labels(string style)
