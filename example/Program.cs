@@ -114,7 +114,7 @@ public static class Program
 		if (score.Length >= 2)
 			lines.Add(string.Format("mini-game: count {0} | prize {1}", score[0], score[1]));
 		foreach (GameObject golum in new[] { scene.Golums.go1, scene.Golums.go2, scene.Golums.go3, scene.Golums.go4, scene.Golums.go5, scene.Golums.go6 })
-			if (golum.active)
+			if (golum.active && game.miniGameCode.active)
 			{
 				Vector3 at = PlayerLoop.ToScreen(golum.transform.localPosition);
 				lines.Add(string.Format("golum {0} at {1:0} {2:0}", golum.name, at.x, at.y));

@@ -41,7 +41,6 @@ public AudioClip golumClick;
 						{
 							SparkBool=true;
                				Debug.Log(hit.collider.name);
-              					Destroy(hit.transform.gameObject);
               					rad.x=false;
               					rad.go1.active=false;
               					rad.go2.active=false;
@@ -59,7 +58,6 @@ public AudioClip golumClick;
 			else if(disturctTime>2f)
 			{
 				gameoverbool=true;
-				Destroy(go);
 				Destroy(spark);
 			rad.go1.active=false;
               rad.go2.active=false;

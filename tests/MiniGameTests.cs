@@ -11,11 +11,11 @@ public class MiniGameTests
 		return new[] { r.go1, r.go2, r.go3, r.go4, r.go5, r.go6 };
 	}
 
-	/// <summary>Clicks the golum that shows, or a point the same distance beside it, between the two rows.</summary>
+	/// <summary>Clicks the golum that the screen lists ("golum go3 at X Y"), or a point the same distance beside it, between the two rows.</summary>
 	static void ClickGolum(Play play, bool beside = false)
 	{
-		Vector3 at = PlayerLoop.ToScreen(Golums(play).Single(g => g.active).transform.localPosition);
-		play.ClickAt(at.x, beside ? UnityEngine.Screen.height / 2 : at.y);
+		string[] at = play.Shows("golum ").Split(' ');
+		play.ClickAt(int.Parse(at[3]), beside ? UnityEngine.Screen.height / 2 : int.Parse(at[4]));
 	}
 
 	[Fact]
@@ -63,35 +63,42 @@ public class MiniGameTests
 			play.Wait(1.2);
 			ClickGolum(play, beside: true);
 			Assert.Equal("mini-game: count 0 | prize 0", play.Shows("mini-game:"));
-			GameObject hit = Golums(play).Single(g => g.active);
 			ClickGolum(play);
 			Assert.Equal("mini-game: count 1 | prize 50", play.Shows("mini-game:"));
 			Assert.True(GameObject.Find("Spark").GetComponent<ParticleRenderer>().enabled);
-			hit.active = true;
-			Assert.Null(GameObject.Find(hit.name));
 		}
 	}
 
 	[Fact]
-	public void TimeoutShowsGameOverThenAddsThePrizeAndClosesTheMiniGame()
+	public void EightHitsScoreEachThenTheTimeoutShowsGameOverAddsThePrizeAndALaterMiniGameEndsToo()
 	{
 		using (Play play = new Play(50))
 		{
 			play.Wait(1.2);
-			GameObject hit = Golums(play).Single(g => g.active);
-			ClickGolum(play);
-			// The golum that shows next is the test's pick, one that was not hit.
-			foreach (GameObject g in Golums(play))
-				g.active = false;
-			play.Scene.Golums.x = true;
-			play.Scene.Golums.i = Golums(play).ToList().FindIndex(g => g != hit) + 1;
+			for (int hit = 1; hit <= 8; hit++)
+			{
+				ClickGolum(play);
+				Assert.Equal("mini-game: count " + hit + " | prize " + 50 * hit, play.Shows("mini-game:"));
+				Assert.Single(Golums(play), g => g.active);
+			}
 			play.Wait(2);
 			Assert.Contains("game over", play.Shows("panels:"));
-			Assert.Equal(new[] { "1", "50", "1", "50" }, play.Labels("countstyle"));
+			Assert.Equal(new[] { "8", "400", "8", "400" }, play.Labels("countstyle"));
 			play.Wait(3);
 			Assert.False(play.Game.miniGameCode.active);
-			Assert.Equal(100, play.Counters[0]);
-			Assert.Equal(100, play.Server.Scores[play.Page.PlayerId]);
+			Assert.Equal(450, play.Counters[0]);
+			Assert.Equal(450, play.Server.Scores[play.Page.PlayerId]);
+			// The next mini-game, opened by a scatter pattern, shows a golum again and ends too.
+			play.SpinWith("M10", 2, 8, 14);
+			play.Wait(5);
+			Assert.True(play.Game.miniGameCode.active);
+			ClickGolum(play);
+			Assert.Equal("mini-game: count 1 | prize 50", play.Shows("mini-game:"));
+			play.Wait(2);
+			Assert.Contains("game over", play.Shows("panels:"));
+			play.Wait(3);
+			Assert.False(play.Game.miniGameCode.active);
+			Assert.Equal(425, play.Counters[0]);
 		}
 	}
 }
