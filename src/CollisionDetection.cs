@@ -10,6 +10,7 @@ public GUIStyle countstyle;
 public GameObject go,spark;
 TheLegendScript tls;
 RandomlyActiveDeactive  rad; 
+bool gameoverWaiting=false;
 public Texture2D gameoverTexture;
 public AudioSource myAudioSource;
 public AudioClip golumClick;
@@ -91,7 +92,11 @@ public AudioClip golumClick;
 			GUI.DrawTexture(new Rect(Screen.width/6.67f,Screen.height/3.75f,Screen.width/1.5625f,Screen.height/2.67f),gameoverTexture);
 		 	GUI.Label(new Rect(Screen.width/1.633f,Screen.height/2.31f,Screen.width/8f,Screen.height/12f), ""+count,countstyle);
 			GUI.Label(new Rect(Screen.width/1.633f,Screen.height/2.11f,Screen.width/4f,Screen.height/12f), ""+wonPrize,countstyle);
-			StartCoroutine(WaitAndPrint(3.0f));		
+			if(!gameoverWaiting)
+			{
+				gameoverWaiting=true;
+				StartCoroutine(WaitAndPrint(3.0f));
+			}
 		}	
 	}	
 	IEnumerator WaitAndPrint(float waitTime) 
@@ -107,6 +112,7 @@ public AudioClip golumClick;
 		tls.miniGameSet.SetActiveRecursively(false);
 		tls.minigameActiveDeactive=false;
 		 gameoverbool=false;	
+		 gameoverWaiting=false;
 		 tls.miniGameCode.active=false;
 	}
 	IEnumerator SparkWait(float waitTimer)
