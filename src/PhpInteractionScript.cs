@@ -74,9 +74,10 @@ using System.Collections.Generic;
 			WWW post=new WWW(url);
 			yield return post;
 			Debug.Log("Response is "+post.text);
-			if(post.text!="N")
+			int score;
+			if(int.TryParse(post.text,out score))
 			{
-				SO.defaultScore=int.Parse(post.text);
+				SO.defaultScore=score;
 				Debug.Log("********"+SO.defaultScore);
 			}else if(post.text=="N")
 			{

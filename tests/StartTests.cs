@@ -26,6 +26,13 @@ public class StartTests
 		{
 			Assert.Equal(1234, play.Counters[0]);
 			Assert.DoesNotContain(play.Server.Requests, r => r.StartsWith("registeruser.php"));
+			// A score page that answers no number (here a 404) leaves the player unregistered, without an error.
+			PlayerLoop.PageAddress = play.Server.Address + "missing/";
+			Scene.Build();
+			play.Wait(0.1);
+			Assert.Contains(play.Server.Requests, r => r.StartsWith("missing/score.php"));
+			Assert.DoesNotContain(play.Server.Requests, r => r.Contains("registeruser.php"));
+			Assert.False(play.Errors);
 		}
 	}
 
