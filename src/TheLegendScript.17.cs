@@ -1278,9 +1278,9 @@ public partial class TheLegendScript : MonoBehaviour {
         
 
 
-        // This block also runs while Line16Hide is at 6.5 or 5.5, as well as on the usual
-        // Line17Hide values.
-        if (Line16Hide == 6.5f || Line16Hide == 5.5f || Line17Hide == 4.5f || Line17Hide == 3.5f || Line17Hide < 3f)
+        // Like line 16's block, this runs while Line17Hide is at 6.5 or 5.5, as well as on the
+        // usual values.
+        if (Line17Hide == 6.5f || Line17Hide == 5.5f || Line17Hide == 4.5f || Line17Hide == 3.5f || Line17Hide < 3f)
         {
             if (line17Obj)
             {

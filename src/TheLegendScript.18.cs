@@ -774,10 +774,9 @@ public partial class TheLegendScript : MonoBehaviour {
 
 					}
 					}
-		// The second bonus pattern is entered when Line16Hide is 5, 6 or 7 whatever Line17Hide
-		// holds, or when Line17Hide is 3, 4 or 5. Either way line17Obj must be present. Both bonus
-		// blocks can run in the same call, and their effects add up.
-		if (this.Line16Hide == 7.0 || this.Line16Hide == 6.0 || this.Line16Hide == 5.0 || this.Line17Hide == 5.0 || this.Line17Hide == 4.0 || this.Line17Hide == 3.0) {
+		// The second bonus pattern is entered when Line17Hide is 3 to 7, and line17Obj must be
+		// present. Both bonus blocks can run in the same call, and their effects add up.
+		if (this.Line17Hide == 7.0 || this.Line17Hide == 6.0 || this.Line17Hide == 5.0 || this.Line17Hide == 4.0 || this.Line17Hide == 3.0) {
 			if (this.line17Obj) {
 				// MiniGameSound2 selects one position, 0, 1 or 2, across all five reels. Values
 				// outside 1 to 3 show nothing for this pattern. Reels 0 to 2 get the award glow
