@@ -184,9 +184,8 @@ public partial class TheLegendScript : MonoBehaviour
             WinScoreTest = 0;
         }
 
-        // spinTimer is only ever reduced by 0.26 or set to 0, so after a normal spin this exact
-        // check to 0 may not come true. When a spin is refused for lack of credits, spinTimer is
-        // set to 0, and that does make the check true.
+        // A spin sets spinTimer to 1.56, and forspin's six steps of 0.26 land exactly on 0 in float
+        // arithmetic. When a spin is refused for lack of credits, spinTimer is set to 0 at once.
         if (spinTimer == 0)
         {
             spinBtnAct = false;
