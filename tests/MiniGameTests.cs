@@ -1,4 +1,4 @@
-// Issue 5: scatter patterns, the dragon pop-up, the one-time low-balance bonus and the golum game.
+// Scatter patterns, the dragon pop-up, the one-time low-balance bonus and the golum game.
 using System.Linq;
 using UnityEngine;
 using Xunit;

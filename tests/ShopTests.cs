@@ -1,4 +1,4 @@
-// Issue 6: the pay table, the coin shop with the page's billing, and the sound and music toggles.
+// The pay table, the coin shop with the page's billing, and the sound and music toggles.
 using System.Linq;
 using UnityEngine;
 using Xunit;

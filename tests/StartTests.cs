@@ -1,4 +1,4 @@
-// Issue 3: the player signs in, sets bet and lines, and spins.
+// The player signs in, sets bet and lines, and spins.
 using System.IO;
 using System.Linq;
 using GameServer;

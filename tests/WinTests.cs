@@ -1,4 +1,4 @@
-// Issue 4: wins shown as the scripts intend: line highlights, notches, glows, win sounds, pop-ups.
+// Wins shown as the scripts intend: line highlights, notches, glows, win sounds, pop-ups.
 using Xunit;
 
 public class WinTests
