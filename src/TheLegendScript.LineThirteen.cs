@@ -12,7 +12,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		// Line 12 is scored first, so its payout is already in defaultScore123 before this line
 		// adds its own.
-		LineTweleve();
+		LineTwelve();
 
 		// The branches are ordered five-of-a-kind, then four, then three, then two. Because they
 		// form an else-if chain, a line pays once, at its longest run. If a shorter check came

@@ -8,7 +8,7 @@ public partial class TheLegendScript : MonoBehaviour {
 	/// symbol from paying. Reel n's material carries the prefix SL_Roll0n, and the symbol letter
 	/// must match across every checked reel.
 	/// </summary>
-	private void LineTweleve()
+	private void LineTwelve()
 	{
 		// LineEleven runs first on every call, so this line's win is added after the previous
 		// lines have already added theirs to defaultScore123.

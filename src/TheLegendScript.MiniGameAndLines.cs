@@ -16,7 +16,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 1;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			// AwardGlowGO is indexed from zero while the cube fields start at one, so cube_2,
 			// cube_8 and cube_14 map to indices 1, 7 and 13.
 			AwardGlowGO[1].renderer.material = AwardObjGlow[7];
@@ -29,7 +29,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 2;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			AwardGlowGO[0].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[6].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[12].renderer.material = AwardObjGlow[7];
@@ -40,7 +40,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 3;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			AwardGlowGO[2].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[8].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[14].renderer.material = AwardObjGlow[7];
@@ -51,7 +51,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 4;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			AwardGlowGO[1].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[4].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[10].renderer.material = AwardObjGlow[7];
@@ -62,7 +62,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 5;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			AwardGlowGO[0].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[3].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[9].renderer.material = AwardObjGlow[7];
@@ -73,7 +73,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 6;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			AwardGlowGO[2].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[5].renderer.material = AwardObjGlow[7];
 			AwardGlowGO[11].renderer.material = AwardObjGlow[7];
@@ -84,7 +84,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 7;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			// GameObject.Find returns null when no active object has the name. The renderer access
 			// below would then throw, so these objects must be active in the scene when the
 			// pattern fires.
@@ -102,7 +102,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 8;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			legendDeactive[0] = GameObject.Find ("SL_Roll01_M20");
 			legendDeactive[1] = GameObject.Find ("SL_Roll03_M20");
 			legendDeactive[2] = GameObject.Find ("SL_Roll04_M20");
@@ -117,7 +117,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 9;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			legendDeactive[0] = GameObject.Find ("SL_Roll01_M20");
 			legendDeactive[1] = GameObject.Find ("SL_Roll03_M20");
 			legendDeactive[2] = GameObject.Find ("SL_Roll04_M20");
@@ -132,7 +132,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 10;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			legendDeactive[0] = GameObject.Find ("SL_Roll00_M20");
 			legendDeactive[1] = GameObject.Find ("SL_Roll01_M20");
 			legendDeactive[2] = GameObject.Find ("SL_Roll04_M20");
@@ -147,7 +147,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 11;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			legendDeactive[0] = GameObject.Find ("SL_Roll00_M20");
 			legendDeactive[1] = GameObject.Find ("SL_Roll01_M20");
 			legendDeactive[2] = GameObject.Find ("SL_Roll04_M20");
@@ -162,7 +162,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			line16Obj = true;
 			MiniGameSound1 = 12;
 			miniGameWaiting = true;
-			popUpDradonCount = 1;
+			popUpDragonCount = 1;
 			legendDeactive[0] = GameObject.Find ("SL_Roll00_M20");
 			legendDeactive[1] = GameObject.Find ("SL_Roll01_M20");
 			legendDeactive[2] = GameObject.Find ("SL_Roll04_M20");

@@ -1,6 +1,6 @@
 using UnityEngine;
 public partial class TheLegendScript : MonoBehaviour {
-	void CommonFuntionSpin_Max()	// for spin
+	void CommonFunctionSpin_Max()	// for spin
 {
 	introMusic.active=false;	
 	audio.PlayOneShot(SpinButtonClick);			
@@ -398,7 +398,7 @@ public partial class TheLegendScript : MonoBehaviour {
 					if(scoreAddTest)
 					{
 						Scorecal=0;										
-						LineTweleve();	
+						LineTwelve();	
 						scoreAddTest=false;					
 					}		
 			}

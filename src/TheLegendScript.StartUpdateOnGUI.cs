@@ -216,7 +216,7 @@ public partial class TheLegendScript : MonoBehaviour
             // PlayerPrefs store.
             if ((defaultScore > 0 && defaultScore < 100) && PlayerPrefs.GetInt("minigamebonus") == 0)
             {
-                popUpDradonCount = 1;
+                popUpDragonCount = 1;
                 // This condition can stay true on many frames in a row, so more than one miniwait
                 // coroutine may start before the key is saved.
                 StartCoroutine(miniwait(1.0F));
@@ -562,22 +562,22 @@ public partial class TheLegendScript : MonoBehaviour
                 GUI.DrawTexture(new Rect(Screen.width / 2.4242f, Screen.height / 2.5f, Screen.width / 2.963f, Screen.height / 4f), popUPTreeTexture);
             }
 
-            if (popUpDradonBool == false)
+            if (popUpDragonBool == false)
             {
-                if (popUpDradonCount == 1)
+                if (popUpDragonCount == 1)
                 {
                     // When another pop-up is showing or about to show, the dragon waits 3 seconds
                     // and then takes its place. Otherwise it appears after half a second.
                     if ((popUpTreeBool == false && winAmount > 0) || (popUpOrcCount1 == 2) || (popUpElfCount1 == 3))
                     {
                         StartCoroutine(WaitAndPrintDragon(3.0F));
-                        popUpDradonBool = true;
+                        popUpDragonBool = true;
                     }
                     else
                     {
                         StartCoroutine(WaitAndPrintDragon(0.5F));
                         popUpDragon.gameObject.active = true;
-                        popUpDradonBool = true;
+                        popUpDragonBool = true;
                     }
                 }
             }
@@ -669,7 +669,7 @@ public partial class TheLegendScript : MonoBehaviour
                 // Max bet charges a fixed 75 credits before the spin. If that makes the balance
                 // negative, the 75 is given back and the spin timer is cleared.
                 defaultScore = defaultScore - 75;
-                CommonFuntionSpin_Max();
+                CommonFunctionSpin_Max();
 
                 if (defaultScore < 0)
                 {
@@ -688,7 +688,7 @@ public partial class TheLegendScript : MonoBehaviour
                 // A normal spin charges DisplaylineScore first. If that makes the balance
                 // negative, the amount is refunded.
                 defaultScore = defaultScore - DisplaylineScore;
-                CommonFuntionSpin_Max();
+                CommonFunctionSpin_Max();
 
                 if (defaultScore < 0)
                 {

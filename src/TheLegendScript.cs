@@ -222,13 +222,13 @@ public partial class TheLegendScript : MonoBehaviour {
 	public bool Audio_MusicStatus;
 	
 	
-	private bool popUpDradonBool;
+	private bool popUpDragonBool;
 	private bool popUpDragonBoolLabel;
 	
 	private bool popUpOrcBool;
 	private bool popUpOrcBoolLabel;	
 	
-	private int popUpDradonCount;
+	private int popUpDragonCount;
 	private int popUpOrcCount1;
 	private int popUpOrcCount2;	
 
