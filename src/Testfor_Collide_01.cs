@@ -14,9 +14,9 @@ public class Testfor_Collide_01 : MonoBehaviour
         /// This stores the entering object's name as cube1's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C0)
+        void OnTriggerEnter(Collider other)
         {
-            cube1.gameObject.renderer.material.name=C0.gameObject.name;
+            cube1.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

@@ -14,9 +14,9 @@ public class Testfor_Collide_02 : MonoBehaviour
         /// This stores the entering object's name as cube2's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C1)
+        void OnTriggerEnter(Collider other)
         {
-            cube2.gameObject.renderer.material.name=C1.gameObject.name;
+            cube2.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

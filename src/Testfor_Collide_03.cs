@@ -14,9 +14,9 @@ public class Testfor_Collide_03 : MonoBehaviour
         /// This stores the entering object's name as cube3's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C2)
+        void OnTriggerEnter(Collider other)
         {
-            cube3.gameObject.renderer.material.name=C2.gameObject.name;
+            cube3.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

@@ -14,9 +14,9 @@ public class Testfor_Collide_04 : MonoBehaviour
         /// This stores the entering object's name as cube4's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C3)
+        void OnTriggerEnter(Collider other)
         {
-            cube4.gameObject.renderer.material.name=C3.gameObject.name;
+            cube4.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

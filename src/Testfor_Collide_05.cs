@@ -14,9 +14,9 @@ public class Testfor_Collide_05 : MonoBehaviour
         /// This stores the entering object's name as cube5's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C4)
+        void OnTriggerEnter(Collider other)
         {
-            cube5.gameObject.renderer.material.name=C4.gameObject.name;
+            cube5.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

@@ -14,9 +14,9 @@ public class Testfor_Collide_06 : MonoBehaviour
         /// This stores the entering object's name as cube6's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C5)
+        void OnTriggerEnter(Collider other)
         {
-            cube6.gameObject.renderer.material.name=C5.gameObject.name;
+            cube6.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

@@ -14,9 +14,9 @@ public class Testfor_Collide_07 : MonoBehaviour
         /// This stores the entering object's name as cube7's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C6)
+        void OnTriggerEnter(Collider other)
         {
-            cube7.gameObject.renderer.material.name=C6.gameObject.name;
+            cube7.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

@@ -14,9 +14,9 @@ public class Testfor_Collide_08 : MonoBehaviour
         /// This stores the entering object's name as cube8's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C7)
+        void OnTriggerEnter(Collider other)
         {
-            cube8.gameObject.renderer.material.name=C7.gameObject.name;
+            cube8.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

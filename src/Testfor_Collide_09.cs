@@ -14,9 +14,9 @@ public class Testfor_Collide_09 : MonoBehaviour
         /// This stores the entering object's name as cube9's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C8)
+        void OnTriggerEnter(Collider other)
         {
-            cube9.gameObject.renderer.material.name=C8.gameObject.name;
+            cube9.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

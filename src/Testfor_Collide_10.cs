@@ -14,9 +14,9 @@ public class Testfor_Collide_10 : MonoBehaviour
         /// This stores the entering object's name as cube10's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C9)
+        void OnTriggerEnter(Collider other)
         {
-            cube10.gameObject.renderer.material.name=C9.gameObject.name;
+            cube10.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

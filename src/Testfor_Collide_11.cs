@@ -14,9 +14,9 @@ public class Testfor_Collide_11 : MonoBehaviour
         /// This stores the entering object's name as cube11's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C10)
+        void OnTriggerEnter(Collider other)
         {
-            cube11.gameObject.renderer.material.name=C10.gameObject.name;
+            cube11.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

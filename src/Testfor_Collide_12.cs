@@ -14,9 +14,9 @@ public class Testfor_Collide_12 : MonoBehaviour
         /// This stores the entering object's name as cube12's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C11)
+        void OnTriggerEnter(Collider other)
         {
-            cube12.gameObject.renderer.material.name=C11.gameObject.name;
+            cube12.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

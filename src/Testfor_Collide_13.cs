@@ -14,9 +14,9 @@ public class Testfor_Collide_13 : MonoBehaviour
         /// This stores the entering object's name as cube13's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C12)
+        void OnTriggerEnter(Collider other)
         {
-            cube13.gameObject.renderer.material.name=C12.gameObject.name;
+            cube13.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

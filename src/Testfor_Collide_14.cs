@@ -14,9 +14,9 @@ public class Testfor_Collide_14 : MonoBehaviour
         /// This stores the entering object's name as cube14's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C13)
+        void OnTriggerEnter(Collider other)
         {
-            cube14.gameObject.renderer.material.name=C13.gameObject.name;
+            cube14.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame

@@ -14,9 +14,9 @@ public class Testfor_Collide_15 : MonoBehaviour
         /// This stores the entering object's name as cube15's material name. Each later entry
         /// overwrites it.
         /// </summary>
-        void OnTriggerEnter(Collider C14)
+        void OnTriggerEnter(Collider other)
         {
-            cube15.gameObject.renderer.material.name=C14.gameObject.name;
+            cube15.gameObject.renderer.material.name=other.gameObject.name;
         }
 
         // Update is called once per frame
