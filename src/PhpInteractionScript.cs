@@ -13,11 +13,11 @@ using System.Collections.Generic;
 		public string facebookUserid,facebookUserName;		
 		int totalcoins;
 		bool called=false;
-		TheLegendScript SO;
+		TheLegendScript tls;
 
 
 		void Start () {
-			SO=(TheLegendScript)FindObjectOfType(typeof(TheLegendScript));
+			tls=(TheLegendScript)FindObjectOfType(typeof(TheLegendScript));
 			Application.ExternalCall("RequestFacebookProfile");
 			Transactionsuccess_Tex=Resources.Load("Images/TransactionsBGSprite/TheLegend_TransactionSucess") as Texture2D;
 	        TransactionFail_Tex=Resources.Load("Images/TransactionsBGSprite/TheLegend_TransactionFailed") as Texture2D;		
@@ -35,7 +35,7 @@ using System.Collections.Generic;
 		}
 		public IEnumerator UpdateScore()
 		{
-			string postScore="scorepost.php?userid="+facebookUserid+"&score="+SO.defaultScore;
+			string postScore="scorepost.php?userid="+facebookUserid+"&score="+tls.defaultScore;
 			Debug.Log("Score Updating = "+postScore);
 			WWW post=new WWW(postScore);
 			yield return post;
@@ -51,7 +51,7 @@ using System.Collections.Generic;
 		IEnumerator NewUserRegistration()
 		{
 			
-			string registerUserURL="registeruser.php?userid="+facebookUserid+"&score="+SO.defaultScore+"&Name="+facebookUserName;
+			string registerUserURL="registeruser.php?userid="+facebookUserid+"&score="+tls.defaultScore+"&Name="+facebookUserName;
 			Debug.Log("new user = "+registerUserURL);
 			WWW registerUser_post=new WWW(registerUserURL);
 			yield return registerUser_post;
@@ -77,11 +77,11 @@ using System.Collections.Generic;
 			int score;
 			if(int.TryParse(post.text,out score))
 			{
-				SO.defaultScore=score;
-				Debug.Log("********"+SO.defaultScore);
+				tls.defaultScore=score;
+				Debug.Log("********"+tls.defaultScore);
 			}else if(post.text=="N")
 			{
-				SO.defaultScore=800;
+				tls.defaultScore=800;
 				NewUser=true;
 			}
 			
@@ -133,19 +133,19 @@ using System.Collections.Generic;
 				orderId = items[2];
 				price = items[3];
 				scoreadd=true;
-				SO.BuyCoinsBool=false;
+				tls.BuyCoinsBool=false;
 				StartCoroutine(StoreCoin(price));
 			}
 			if (respStatus.Equals("fail")) {
 					msg = "Transaction Unsuccessful.";
 					errCode = items[1];
 					errMsg = items[2];
-					SO.BuyCoinsBool=false;
+					tls.BuyCoinsBool=false;
 			}
 			if (respStatus.Equals("failUR")) {
 					msg = "Transaction Unsuccessful due to some problem.";
 					errMsg = items[1];
-					SO.BuyCoinsBool=false;
+					tls.BuyCoinsBool=false;
 			}
 		}
 
@@ -157,22 +157,22 @@ using System.Collections.Generic;
 				{
 					if(price=="10")
 					{
-						SO.defaultScore+=1000;
+						tls.defaultScore+=1000;
 						scoreadd=false;
 					}
 					if(price=="20")
 					{
-						SO.defaultScore+=2200;
+						tls.defaultScore+=2200;
 						scoreadd=false;
 					}
 					if(price=="30")
 					{
-						SO.defaultScore+=3500;
+						tls.defaultScore+=3500;
 						scoreadd=false;
 					}
 					if(price=="40")
 					{
-						SO.defaultScore+=8000;
+						tls.defaultScore+=8000;
 						scoreadd=false;
 					}
 				
