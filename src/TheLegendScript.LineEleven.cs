@@ -16,9 +16,9 @@ public partial class TheLegendScript : MonoBehaviour
 			// branch runs, so the longest matching run from the left reel is the one paid. If a
 			// shorter check were moved above a longer one, a five-symbol line would pay the
 			// shorter award. For example, with BetAndLinescore 10 and shield_line5 50, Scorecal is
-			// 500 and that is added to defaultScore123.
+			// 500 and that is added to winScore.
 			Scorecal = BetAndLinescore * shield_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			// This logs the payout that was just added, not the running total.
 			print (Scorecal);
 			// Line11Hide is set to 5 in every winning branch, whatever the match length. The
@@ -40,7 +40,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_F" && cube_6.renderer.material.name == "SL_Roll01_F" && cube_9.renderer.material.name == "SL_Roll02_F" && cube_12.renderer.material.name == "SL_Roll03_F" && cube_14.renderer.material.name == "SL_Roll04_F") {
 			// The orc branches use AwardObjGlow[1] and the orc_line payout fields.
 			Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -52,7 +52,7 @@ public partial class TheLegendScript : MonoBehaviour
 			AwardGlowGO [13].renderer.material = AwardObjGlow [1];
 		} else if (cube_2.renderer.material.name == "SL_Roll00_I" && cube_6.renderer.material.name == "SL_Roll01_I" && cube_9.renderer.material.name == "SL_Roll02_I" && cube_12.renderer.material.name == "SL_Roll03_I" && cube_14.renderer.material.name == "SL_Roll04_I") {
 			Scorecal = Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -65,7 +65,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_D" && cube_6.renderer.material.name == "SL_Roll01_D" && cube_9.renderer.material.name == "SL_Roll02_D" && cube_12.renderer.material.name == "SL_Roll03_D" && cube_14.renderer.material.name == "SL_Roll04_D") {
 			// The ring branches use AwardObjGlow[3] and the ring_line payout fields.
 			Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -78,7 +78,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_H" && cube_6.renderer.material.name == "SL_Roll01_H" && cube_9.renderer.material.name == "SL_Roll02_H" && cube_12.renderer.material.name == "SL_Roll03_H" && cube_14.renderer.material.name == "SL_Roll04_H") {
 			// The elf branches use AwardObjGlow[4] and the elf_line payout fields.
 			Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -91,7 +91,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_E" && cube_6.renderer.material.name == "SL_Roll01_E" && cube_9.renderer.material.name == "SL_Roll02_E" && cube_12.renderer.material.name == "SL_Roll03_E" && cube_14.renderer.material.name == "SL_Roll04_E") {
 			// The sword branches use AwardObjGlow[5] and the sword_line payout fields.
 			Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -104,7 +104,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_A" && cube_6.renderer.material.name == "SL_Roll01_A" && cube_9.renderer.material.name == "SL_Roll02_A" && cube_12.renderer.material.name == "SL_Roll03_A" && cube_14.renderer.material.name == "SL_Roll04_A") {
 			// The hobbits symbol, letter A, is the only one that triggers jackpot effects.
 			Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -129,7 +129,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// From here on only the first four reels are compared. Because every five-symbol case
 			// was handled above, reaching this branch means reel five did not continue the run.
 			Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -143,7 +143,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_F" && cube_6.renderer.material.name == "SL_Roll01_F" && cube_9.renderer.material.name == "SL_Roll02_F" && cube_12.renderer.material.name == "SL_Roll03_F") 
 		{
 			Scorecal = BetAndLinescore * orc_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -155,7 +155,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_I" && cube_6.renderer.material.name == "SL_Roll01_I" && cube_9.renderer.material.name == "SL_Roll02_I" && cube_12.renderer.material.name == "SL_Roll03_I") 
 		{
 			Scorecal = BetAndLinescore * eye_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -167,7 +167,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_D" && cube_6.renderer.material.name == "SL_Roll01_D" && cube_9.renderer.material.name == "SL_Roll02_D" && cube_12.renderer.material.name == "SL_Roll03_D") 
 		{
 			Scorecal = BetAndLinescore * ring_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -179,7 +179,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_H" && cube_6.renderer.material.name == "SL_Roll01_H" && cube_9.renderer.material.name == "SL_Roll02_H" && cube_12.renderer.material.name == "SL_Roll03_H") 
 		{
 			Scorecal = BetAndLinescore * elf_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -191,7 +191,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_E" && cube_6.renderer.material.name == "SL_Roll01_E" && cube_9.renderer.material.name == "SL_Roll02_E" && cube_12.renderer.material.name == "SL_Roll03_E") 
 		{
 			Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -205,7 +205,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// This four-hobbit payout has no popup or jackpot audio, unlike the five-symbol
 			// branch.
 			Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -218,7 +218,7 @@ public partial class TheLegendScript : MonoBehaviour
 		{
 			// These three-reel checks are reached only when reel four breaks the run.
 			Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -230,7 +230,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_F" && cube_6.renderer.material.name == "SL_Roll01_F" && cube_9.renderer.material.name == "SL_Roll02_F") 
 		{
 			Scorecal = BetAndLinescore * orc_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -241,7 +241,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_I" && cube_6.renderer.material.name == "SL_Roll01_I" && cube_9.renderer.material.name == "SL_Roll02_I") 
 		{
 			Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -252,7 +252,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_D" && cube_6.renderer.material.name == "SL_Roll01_D" && cube_9.renderer.material.name == "SL_Roll02_D") 
 		{
 			Scorecal = BetAndLinescore * ring_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -263,7 +263,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_H" && cube_6.renderer.material.name == "SL_Roll01_H" && cube_9.renderer.material.name == "SL_Roll02_H") 
 		{
 			Scorecal = BetAndLinescore * elf_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -274,7 +274,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_E" && cube_6.renderer.material.name == "SL_Roll01_E" && cube_9.renderer.material.name == "SL_Roll02_E") 
 		{
 			Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -285,7 +285,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_A" && cube_6.renderer.material.name == "SL_Roll01_A" && cube_9.renderer.material.name == "SL_Roll02_A") 
 		{
 			Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -297,7 +297,7 @@ public partial class TheLegendScript : MonoBehaviour
 		{
 			// These two-reel checks are reached only when no longer run matched.
 			Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -308,7 +308,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_F" && cube_6.renderer.material.name == "SL_Roll01_F") 
 		{
 			Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -318,7 +318,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_I" && cube_6.renderer.material.name == "SL_Roll01_I") 
 		{
 			Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -328,7 +328,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_D" && cube_6.renderer.material.name == "SL_Roll01_D") 
 		{
 			Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -338,7 +338,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_H" && cube_6.renderer.material.name == "SL_Roll01_H") 
 		{
 			Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;
@@ -348,7 +348,7 @@ public partial class TheLegendScript : MonoBehaviour
 		} else if (cube_2.renderer.material.name == "SL_Roll00_E" && cube_6.renderer.material.name == "SL_Roll01_E") 
 		{
 			Scorecal = BetAndLinescore * sword_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line11Hide = 5;
 			line11Obj = true;

@@ -11,7 +11,7 @@ public partial class TheLegendScript : MonoBehaviour
 	void LineFifteen()
 	{
 		// Runs the line-fourteen check first, so calling this scores every line up to and
-		// including fifteen. The earlier lines have already added to defaultScore123 before this
+		// including fifteen. The earlier lines have already added to winScore before this
 		// line adds its own share.
 		LineFourteen();
 		// The branches form one else-if chain ordered from five matches down to two, so only the
@@ -24,7 +24,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// BetAndLinescore were 10 and shield_line5 were 50, Scorecal would be 500, and that
 			// amount is added to the running total.
 			Scorecal = BetAndLinescore * shield_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			// Every winning branch sets 5 here, whatever the run length. Only LineSound15 and the
 			// number of glowing cells change with the match count.
@@ -40,7 +40,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" &&cube_9.renderer.material.name=="SL_Roll02_F" && cube_11.renderer.material.name=="SL_Roll03_F" && cube_15.renderer.material.name=="SL_Roll04_F")
 		{
 			Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -54,7 +54,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_9.renderer.material.name=="SL_Roll02_I" && cube_11.renderer.material.name=="SL_Roll03_I" && cube_15.renderer.material.name=="SL_Roll04_I")
 		{
 			Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -68,7 +68,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_9.renderer.material.name=="SL_Roll02_D" && cube_11.renderer.material.name=="SL_Roll03_D" && cube_15.renderer.material.name=="SL_Roll04_D")
 		{
 			Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -82,7 +82,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" &&cube_9.renderer.material.name=="SL_Roll02_H" && cube_11.renderer.material.name=="SL_Roll03_H" && cube_15.renderer.material.name=="SL_Roll04_H")
 		{
 			Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -96,7 +96,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_9.renderer.material.name=="SL_Roll02_E" && cube_11.renderer.material.name=="SL_Roll03_E" && cube_15.renderer.material.name=="SL_Roll04_E")
 		{
 			Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -110,7 +110,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_A" && cube_5.renderer.material.name=="SL_Roll01_A" && cube_9.renderer.material.name=="SL_Roll02_A" && cube_11.renderer.material.name=="SL_Roll03_A" && cube_15.renderer.material.name=="SL_Roll04_A")
 		{
 			Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -133,7 +133,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// The shield multiplier here is shield_line4 in place of shield_line5, with the same
 			// stake. If shield_line4 were 20 and BetAndLinescore were 10, the win would be 200.
 			Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -146,7 +146,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" &&cube_9.renderer.material.name=="SL_Roll02_F" && cube_11.renderer.material.name=="SL_Roll03_F")
 		{
 			Scorecal = BetAndLinescore * orc_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -159,7 +159,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_9.renderer.material.name=="SL_Roll02_I" && cube_11.renderer.material.name=="SL_Roll03_I")
 		{
 			Scorecal = BetAndLinescore * eye_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -172,7 +172,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_9.renderer.material.name=="SL_Roll02_D" && cube_11.renderer.material.name=="SL_Roll03_D")
 		{
 			Scorecal = BetAndLinescore * ring_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -185,7 +185,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" &&cube_9.renderer.material.name=="SL_Roll02_H" && cube_11.renderer.material.name=="SL_Roll03_H")
 		{
 			Scorecal = BetAndLinescore * elf_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -198,7 +198,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_9.renderer.material.name=="SL_Roll02_E" && cube_11.renderer.material.name=="SL_Roll03_E")
 		{
 			Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -211,7 +211,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_A" && cube_5.renderer.material.name=="SL_Roll01_A" && cube_9.renderer.material.name=="SL_Roll02_A" && cube_11.renderer.material.name=="SL_Roll03_A")
 		{
 			Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -224,7 +224,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_B" && cube_5.renderer.material.name=="SL_Roll01_B" && cube_9.renderer.material.name=="SL_Roll02_B")
 		{
 			Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -236,7 +236,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" && cube_9.renderer.material.name=="SL_Roll02_F")
 		{
 			Scorecal = BetAndLinescore * orc_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -248,7 +248,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_9.renderer.material.name=="SL_Roll02_I")
 		{
 			Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -260,7 +260,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_9.renderer.material.name=="SL_Roll02_D")
 		{
 			Scorecal = BetAndLinescore * ring_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -272,7 +272,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" && cube_9.renderer.material.name=="SL_Roll02_H")
 		{
 			Scorecal = BetAndLinescore * elf_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -284,7 +284,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_9.renderer.material.name=="SL_Roll02_E")
 		{
 			Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -296,7 +296,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_A" && cube_5.renderer.material.name=="SL_Roll01_A" && cube_9.renderer.material.name=="SL_Roll02_A")
 		{
 			Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -309,7 +309,7 @@ public partial class TheLegendScript : MonoBehaviour
 		{
 			// This is the shortest paying run. A single symbol on the first reel never scores.
 			Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -320,7 +320,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" )
 		{
 			Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -331,7 +331,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I")
 		{
 			Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -342,7 +342,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D")
 		{
 			Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -353,7 +353,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H")
 		{
 			Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;
@@ -364,7 +364,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E")
 		{
 			Scorecal = BetAndLinescore * sword_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print(Scorecal);
 			Line15Hide = 5;
 			line15Obj = true;

@@ -10,7 +10,7 @@ public partial class TheLegendScript : MonoBehaviour {
 	/// </summary>
 	void LineFive () {
 		// LineFour runs first, so every earlier line is scored and its glow set before this line
-		// adds its own win to defaultScore123 and may overwrite shared AwardGlowGO cells.
+		// adds its own win to winScore and may overwrite shared AwardGlowGO cells.
 		LineFour();
 
 		// A symbol is recognised only by its exact material name, so renaming or instancing a reel
@@ -24,7 +24,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// The win is the bet value times the per-symbol award for a five-run, e.g.
 			// BetAndLinescore 10 with shield_line5 of 50 gives Scorecal 500.
 			Scorecal = BetAndLinescore * (shield_line5);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			// Every winning branch sets Line5Hide to 5 and line5Obj to true, whatever the run
 			// length; only LineSound5 records how many symbols matched.
@@ -50,7 +50,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_15.renderer.material.name == "SL_Roll04_F") {
 			
 			Scorecal = BetAndLinescore * (orc_line5);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -70,7 +70,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_15.renderer.material.name == "SL_Roll04_I") {
 
 			Scorecal = BetAndLinescore * (eye_line5);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -90,7 +90,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_15.renderer.material.name == "SL_Roll04_D") {
 
 			Scorecal = BetAndLinescore * (ring_line5);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -110,7 +110,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_15.renderer.material.name == "SL_Roll04_H") {
 			
 			Scorecal = BetAndLinescore * (elf_line5);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -130,7 +130,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_15.renderer.material.name == "SL_Roll04_E") {
 
 			Scorecal = BetAndLinescore * (sword_line5);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -152,7 +152,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// The A symbol is the only one whose five-run triggers the pop-up and jackpot sound;
 			// its shorter runs pay like any other symbol.
 			Scorecal = BetAndLinescore * (hobbits_line5);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -183,7 +183,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// Same formula with the four-run award, e.g. BetAndLinescore 10 with shield_line4 of
 			// 20 gives 200.
 			Scorecal = BetAndLinescore * (shield_line4);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -204,7 +204,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_11.renderer.material.name == "SL_Roll03_F") {
 			
 			Scorecal = BetAndLinescore * (orc_line4);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -222,7 +222,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_11.renderer.material.name == "SL_Roll03_I") {
 
 			Scorecal = BetAndLinescore * (eye_line4);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -240,7 +240,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_11.renderer.material.name == "SL_Roll03_D") {
 			
 			Scorecal = BetAndLinescore * (ring_line4);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -258,7 +258,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_11.renderer.material.name == "SL_Roll03_H") {
 			
 			Scorecal = BetAndLinescore * (elf_line4);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -276,7 +276,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_11.renderer.material.name == "SL_Roll03_E") {
 			
 			Scorecal = BetAndLinescore * (sword_line4);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -294,7 +294,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_11.renderer.material.name == "SL_Roll03_A") {
 			
 			Scorecal = BetAndLinescore * (hobbits_line4);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -311,7 +311,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_7.renderer.material.name == "SL_Roll02_B") { 
 						
 			Scorecal = BetAndLinescore * (shield_line3);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -329,7 +329,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_7.renderer.material.name == "SL_Roll02_F") {
 			
 			Scorecal = BetAndLinescore * (orc_line3);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -345,7 +345,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_7.renderer.material.name == "SL_Roll02_I") {
 			
 			Scorecal = BetAndLinescore * (eye_line3);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -361,7 +361,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_7.renderer.material.name == "SL_Roll02_D") {
 			
 			Scorecal = BetAndLinescore * (ring_line3);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -377,7 +377,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_7.renderer.material.name == "SL_Roll02_H") {
 			
 			Scorecal = BetAndLinescore * (elf_line3);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -393,7 +393,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_7.renderer.material.name == "SL_Roll02_E") {
 			
 			Scorecal = BetAndLinescore * (sword_line3);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -409,7 +409,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_7.renderer.material.name == "SL_Roll02_A") {
 
 			Scorecal = BetAndLinescore * (hobbits_line3);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -425,7 +425,7 @@ public partial class TheLegendScript : MonoBehaviour {
 						
 			// Two-run payout, e.g. BetAndLinescore 10 with shield_line2 of 2 gives 20.
 			Scorecal = BetAndLinescore * (shield_line2);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -441,7 +441,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_5.renderer.material.name == "SL_Roll01_F") {
 			
 			Scorecal = BetAndLinescore * (orc_line2);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -455,7 +455,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_5.renderer.material.name == "SL_Roll01_I") {
 			
 			Scorecal = BetAndLinescore * (eye_line2);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -469,7 +469,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		         cube_5.renderer.material.name == "SL_Roll01_D") {
 			
 			Scorecal = BetAndLinescore * (ring_line2);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -482,7 +482,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_3.renderer.material.name == "SL_Roll00_H" && 
 		         cube_5.renderer.material.name == "SL_Roll01_H") {
 			Scorecal = BetAndLinescore * (elf_line2);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;
@@ -495,7 +495,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_3.renderer.material.name == "SL_Roll00_E" &&
 		         cube_5.renderer.material.name == "SL_Roll01_E") {
 			Scorecal = BetAndLinescore * (sword_line2);
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print (Scorecal);
 			Line5Hide = 5;
 			line5Obj = true;

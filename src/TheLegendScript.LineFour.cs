@@ -18,7 +18,7 @@ public partial class TheLegendScript : MonoBehaviour
 			Scorecal = BetAndLinescore * shield_line5;
 			// The total only grows here and is not reset in this method, so wins from earlier
 			// lines stay in it.
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			// The value is logged to the console, which does not affect the score.
 			print (Scorecal);
 			// Line4Hide is 5 for every win length. LineSound4 carries the match count (5, 4, 3 or
@@ -40,7 +40,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name == "SL_Roll01_F" && cube_9.renderer.material.name == "SL_Roll02_F" && cube_11.renderer.material.name == "SL_Roll03_F" && cube_13.renderer.material.name == "SL_Roll04_F")
 			{
 			Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -54,7 +54,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name == "SL_Roll01_I" && cube_9.renderer.material.name == "SL_Roll02_I" && cube_11.renderer.material.name == "SL_Roll03_I" && cube_13.renderer.material.name == "SL_Roll04_I")
 			{
 			Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -68,7 +68,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name == "SL_Roll01_D" && cube_9.renderer.material.name == "SL_Roll02_D" && cube_11.renderer.material.name == "SL_Roll03_D" && cube_13.renderer.material.name == "SL_Roll04_D")
 			{
 			Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -82,7 +82,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name == "SL_Roll01_H" && cube_9.renderer.material.name == "SL_Roll02_H" && cube_11.renderer.material.name == "SL_Roll03_H" && cube_13.renderer.material.name == "SL_Roll04_H")
 			{
 			Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -96,7 +96,7 @@ public partial class TheLegendScript : MonoBehaviour
 			else if (cube_1.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name == "SL_Roll01_E" && cube_9.renderer.material.name == "SL_Roll02_E" && cube_11.renderer.material.name == "SL_Roll03_E" && cube_13.renderer.material.name == "SL_Roll04_E")
 			{
 			Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -110,7 +110,7 @@ public partial class TheLegendScript : MonoBehaviour
 			else if (cube_1.renderer.material.name=="SL_Roll00_A" && cube_5.renderer.material.name == "SL_Roll01_A" && cube_9.renderer.material.name == "SL_Roll02_A" && cube_11.renderer.material.name == "SL_Roll03_A" && cube_13.renderer.material.name == "SL_Roll04_A")
 			{
 			Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -139,7 +139,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// Only the first four reels are compared here. The fifth can hold anything, because an
 			// exact five-match was already taken by the branches above.
 			Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -154,7 +154,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name == "SL_Roll01_F" && cube_9.renderer.material.name == "SL_Roll02_F" && cube_11.renderer.material.name == "SL_Roll03_F")
 			{
 			Scorecal = BetAndLinescore * orc_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -167,7 +167,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name == "SL_Roll01_I" && cube_9.renderer.material.name == "SL_Roll02_I" && cube_11.renderer.material.name == "SL_Roll03_I")
 			{
 			Scorecal = BetAndLinescore * eye_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -180,7 +180,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name == "SL_Roll01_D" && cube_9.renderer.material.name == "SL_Roll02_D" && cube_11.renderer.material.name == "SL_Roll03_D")
 			{
 			Scorecal = BetAndLinescore * ring_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -193,7 +193,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name == "SL_Roll01_H" && cube_9.renderer.material.name == "SL_Roll02_H" && cube_11.renderer.material.name == "SL_Roll03_H")
 			{
 			Scorecal = BetAndLinescore * elf_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -206,7 +206,7 @@ public partial class TheLegendScript : MonoBehaviour
 			else if (cube_1.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name == "SL_Roll01_E" && cube_9.renderer.material.name == "SL_Roll02_E" && cube_11.renderer.material.name == "SL_Roll03_E")
 			{
 			Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -220,7 +220,7 @@ public partial class TheLegendScript : MonoBehaviour
 			{
 			// Four A symbols pay hobbits_line4 but show no popup and start no jackpot sound.
 			Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -238,7 +238,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// This branch is reached only when the first four reels are not all this symbol, so it
 			// pays for exactly three in a row from the left.
 			Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -251,7 +251,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name == "SL_Roll01_F" && cube_9.renderer.material.name == "SL_Roll02_F")
 			{
 			Scorecal = BetAndLinescore * orc_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -263,7 +263,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name == "SL_Roll01_I" && cube_9.renderer.material.name == "SL_Roll02_I")
 			{
 			Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -275,7 +275,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name == "SL_Roll01_D" && cube_9.renderer.material.name == "SL_Roll02_D")
 			{
 			Scorecal = BetAndLinescore * ring_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -287,7 +287,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name == "SL_Roll01_H" && cube_9.renderer.material.name == "SL_Roll02_H")
 			{
 			Scorecal = BetAndLinescore * elf_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -299,7 +299,7 @@ public partial class TheLegendScript : MonoBehaviour
 			else if (cube_1.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name == "SL_Roll01_E" && cube_9.renderer.material.name == "SL_Roll02_E")
 			{
 			Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -312,7 +312,7 @@ public partial class TheLegendScript : MonoBehaviour
 			{
 			// Three A symbols pay hobbits_line3 with glow only.
 			Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -329,7 +329,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// Two in a row from the left is the shortest win on this line. If cube_1 and cube_5
 			// differ, no branch runs and nothing on this line changes.
 			Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -341,7 +341,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name == "SL_Roll01_F")
 			{
 			Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -352,7 +352,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name == "SL_Roll01_I")
 			{
 			Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -363,7 +363,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name == "SL_Roll01_D")
 			{
 			Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -374,7 +374,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_1.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name == "SL_Roll01_H")
 			{
 			Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;
@@ -385,7 +385,7 @@ public partial class TheLegendScript : MonoBehaviour
 			else if (cube_1.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name == "SL_Roll01_E")
 			{
 			Scorecal = BetAndLinescore * sword_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line4Hide = 5;
 			line4Obj = true;

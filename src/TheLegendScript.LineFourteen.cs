@@ -9,7 +9,7 @@ public partial class TheLegendScript : MonoBehaviour {
 	/// </summary>
 	void LineFourteen()
 	{
-		// LineThirteen runs first, so its award is already in defaultScore123 before this line
+		// LineThirteen runs first, so its award is already in winScore before this line
 		// adds its own; moving this call after the checks would change the order of the printed
 		// amounts and of any state both methods write.
 		LineThirteen();
@@ -24,7 +24,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// shield_line5 at 50 gives Scorecal 500. The result is added to the running total, not
 			// assigned, so earlier lines in the same spin are kept.
 			Scorecal = BetAndLinescore * shield_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			// Every winning branch sets the same hide value and flag; only LineSound14 varies, and
 			// it always equals the run length (5, 4, 3 or 2).
@@ -46,7 +46,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_F" && cube_13.renderer.material.name=="SL_Roll04_F"){
 			
 			Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -63,7 +63,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_I" && cube_13.renderer.material.name=="SL_Roll04_I"){
 			
 			Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -80,7 +80,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_D" && cube_13.renderer.material.name=="SL_Roll04_D"){
 			
 			Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -97,7 +97,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_H" && cube_13.renderer.material.name=="SL_Roll04_H"){
 			
 			Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -114,7 +114,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_E" && cube_13.renderer.material.name=="SL_Roll04_E"){
 			
 			Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -133,7 +133,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// The five-A run is the only branch that opens the pop-up, starts the coroutine and
 			// turns on the jackpot audio object; shorter A runs pay normally with no pop-up.
 			Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -161,7 +161,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// Four-symbol checks leave cube_13 unchecked, so they match whatever the fifth reel
 			// shows once the five-symbol branches have failed.
 			Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -179,7 +179,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_F"){
 			
 			Scorecal = BetAndLinescore * orc_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -195,7 +195,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_I"){
 			
 			Scorecal = BetAndLinescore * eye_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -211,7 +211,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_D"){
 			
 			Scorecal = BetAndLinescore * ring_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -227,7 +227,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_H"){
 			
 			Scorecal = BetAndLinescore * elf_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -243,7 +243,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_E"){
 			
 			Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -259,7 +259,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			 cube_11.renderer.material.name=="SL_Roll03_A"){
 			
 			Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -277,7 +277,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// Three-symbol runs check only the first three reels; glow is applied to slots 0, 4
 			// and 6.
 			Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -291,7 +291,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" && cube_7.renderer.material.name=="SL_Roll02_F"){
 			
 			Scorecal = BetAndLinescore * orc_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -305,7 +305,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_7.renderer.material.name=="SL_Roll02_I"){
 			
 			Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -319,7 +319,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_7.renderer.material.name=="SL_Roll02_D"){
 			
 			Scorecal = BetAndLinescore * ring_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -333,7 +333,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" && cube_7.renderer.material.name=="SL_Roll02_H"){
 			
 			Scorecal = BetAndLinescore * elf_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -347,7 +347,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_7.renderer.material.name=="SL_Roll02_E"){
 			
 			Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -361,7 +361,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_A" && cube_5.renderer.material.name=="SL_Roll01_A" && cube_7.renderer.material.name=="SL_Roll02_A"){
 			
 			Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -378,7 +378,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// Two-symbol runs exist for B, F, I, D, H and E but not for A, so a pair of A symbols
 			// pays nothing on this line.
 			Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -392,7 +392,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F"){
 			
 			Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -405,7 +405,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I"){
 			
 			Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -418,7 +418,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D"){
 			
 			Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -431,7 +431,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H"){
 			
 			Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;
@@ -444,7 +444,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E"){
 			
 			Scorecal = BetAndLinescore * sword_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			
 			Line14Hide = 5.0f;

@@ -14,9 +14,9 @@ public partial class TheLegendScript : MonoBehaviour {
 		// longest run from the left pays. Only one branch can run per call.
 		if((cube_3.renderer.material.name=="SL_Roll00_B")&&(cube_6.renderer.material.name=="SL_Roll01_B")&&(cube_8.renderer.material.name=="SL_Roll02_B") &&(cube_10.renderer.material.name=="SL_Roll03_B") &&(cube_13.renderer.material.name=="SL_Roll04_B")){
 			// The payout is bet times the symbol's five-match rate. For example, BetAndLinescore
-			// 10 times shield_line5 50 gives Scorecal 500, which is then added to defaultScore123.
+			// 10 times shield_line5 50 gives Scorecal 500, which is then added to winScore.
 			Scorecal=BetAndLinescore*shield_line5;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			// This prints each line's win amount to the Unity console, once per winning branch.
 			print (Scorecal);
 			// Every winning branch sets the same hide value and raises line9Obj. Only LineSound9
@@ -34,7 +34,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_F")&&(cube_6.renderer.material.name=="SL_Roll01_F")&&(cube_8.renderer.material.name=="SL_Roll02_F") &&(cube_10.renderer.material.name=="SL_Roll03_F") &&(cube_13.renderer.material.name=="SL_Roll04_F")){
 			
 			Scorecal=BetAndLinescore*orc_line5;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -49,7 +49,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_I")&&(cube_6.renderer.material.name=="SL_Roll01_I")&&(cube_8.renderer.material.name=="SL_Roll02_I") &&(cube_10.renderer.material.name=="SL_Roll03_I") &&(cube_13.renderer.material.name=="SL_Roll04_I")){
 			
 			Scorecal=BetAndLinescore*eye_line5;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -64,7 +64,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_D")&&(cube_6.renderer.material.name=="SL_Roll01_D")&&(cube_8.renderer.material.name=="SL_Roll02_D") &&(cube_10.renderer.material.name=="SL_Roll03_D") &&(cube_13.renderer.material.name=="SL_Roll04_D")){
 			
 			Scorecal=BetAndLinescore*ring_line5;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -79,7 +79,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_H")&&(cube_6.renderer.material.name=="SL_Roll01_H")&&(cube_8.renderer.material.name=="SL_Roll02_H") &&(cube_10.renderer.material.name=="SL_Roll03_H") &&(cube_13.renderer.material.name=="SL_Roll04_H")){
 			
 			Scorecal=BetAndLinescore*elf_line5;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -94,7 +94,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_E")&&(cube_6.renderer.material.name=="SL_Roll01_E")&&(cube_8.renderer.material.name=="SL_Roll02_E") &&(cube_10.renderer.material.name=="SL_Roll03_E") &&(cube_13.renderer.material.name=="SL_Roll04_E")){
 			
 			Scorecal=BetAndLinescore*sword_line5;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -111,7 +111,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// A full line of the A symbol is the only case that also plays the pop-up and jackpot
 			// effects. The four-, three- and two-match tiers below never trigger them.
 			Scorecal=BetAndLinescore*hobbits_line5;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -140,7 +140,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// The four-match rate applies, so with BetAndLinescore 10 and shield_line4 20 the gain
 			// is 200.
 			Scorecal=BetAndLinescore*shield_line4;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -156,7 +156,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_F")&&(cube_6.renderer.material.name=="SL_Roll01_F")&&(cube_8.renderer.material.name=="SL_Roll02_F") &&(cube_10.renderer.material.name=="SL_Roll03_F")){
 			
 			Scorecal=BetAndLinescore*orc_line4;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -170,7 +170,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_I")&&(cube_6.renderer.material.name=="SL_Roll01_I")&&(cube_8.renderer.material.name=="SL_Roll02_I") &&(cube_10.renderer.material.name=="SL_Roll03_I")){
 			
 			Scorecal=BetAndLinescore*eye_line4;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -184,7 +184,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_D")&&(cube_6.renderer.material.name=="SL_Roll01_D")&&(cube_8.renderer.material.name=="SL_Roll02_D") &&(cube_10.renderer.material.name=="SL_Roll03_D")){
 			
 			Scorecal=BetAndLinescore*ring_line4;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -198,7 +198,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_H")&&(cube_6.renderer.material.name=="SL_Roll01_H")&&(cube_8.renderer.material.name=="SL_Roll02_H") &&(cube_10.renderer.material.name=="SL_Roll03_H")){
 			
 			Scorecal=BetAndLinescore*elf_line4;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -212,7 +212,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_E")&&(cube_6.renderer.material.name=="SL_Roll01_E")&&(cube_8.renderer.material.name=="SL_Roll02_E") &&(cube_10.renderer.material.name=="SL_Roll03_E")){
 			
 			Scorecal=BetAndLinescore*sword_line4;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -226,7 +226,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_A")&&(cube_6.renderer.material.name=="SL_Roll01_A")&&(cube_8.renderer.material.name=="SL_Roll02_A") &&(cube_10.renderer.material.name=="SL_Roll03_A")){
 			
 			Scorecal=BetAndLinescore*hobbits_line4;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -242,7 +242,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// The three-match rate applies, so with BetAndLinescore 10 and shield_line3 5 the gain
 			// is 50.
 			Scorecal=BetAndLinescore*shield_line3;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -255,7 +255,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_F")&&(cube_6.renderer.material.name=="SL_Roll01_F")&&(cube_8.renderer.material.name=="SL_Roll02_F")){
 			
 			Scorecal=BetAndLinescore*orc_line3;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -268,7 +268,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_I")&&(cube_6.renderer.material.name=="SL_Roll01_I")&&(cube_8.renderer.material.name=="SL_Roll02_I")){
 			
 			Scorecal=BetAndLinescore*eye_line3;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -281,7 +281,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_D")&&(cube_6.renderer.material.name=="SL_Roll01_D")&&(cube_8.renderer.material.name=="SL_Roll02_D")){
 			
 			Scorecal=BetAndLinescore*ring_line3;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -294,7 +294,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_H")&&(cube_6.renderer.material.name=="SL_Roll01_H")&&(cube_8.renderer.material.name=="SL_Roll02_H")){
 			
 			Scorecal=BetAndLinescore*elf_line3;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -307,7 +307,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_E")&&(cube_6.renderer.material.name=="SL_Roll01_E")&&(cube_8.renderer.material.name=="SL_Roll02_E")){
 			
 			Scorecal=BetAndLinescore*sword_line3;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -320,7 +320,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_A")&&(cube_6.renderer.material.name=="SL_Roll01_A")&&(cube_8.renderer.material.name=="SL_Roll02_A")){
 			
 			Scorecal=BetAndLinescore*hobbits_line3;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -335,7 +335,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// This uses the two-match rate, so the score gain is BetAndLinescore times
 			// shield_line2. For example, 10 times 2 adds 20.
 			Scorecal=BetAndLinescore*shield_line2;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -347,7 +347,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_F")&&(cube_6.renderer.material.name=="SL_Roll01_F")){
 			
 			Scorecal=BetAndLinescore*orc_line2;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -359,7 +359,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_I")&&(cube_6.renderer.material.name=="SL_Roll01_I")){
 			
 			Scorecal=BetAndLinescore*eye_line2;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -371,7 +371,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_D")&&(cube_6.renderer.material.name=="SL_Roll01_D")){
 			
 			Scorecal=BetAndLinescore*ring_line2;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -383,7 +383,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_H")&&(cube_6.renderer.material.name=="SL_Roll01_H")){
 			
 			Scorecal=BetAndLinescore*elf_line2;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;
@@ -395,7 +395,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if((cube_3.renderer.material.name=="SL_Roll00_E")&&(cube_6.renderer.material.name=="SL_Roll01_E")){
 			
 			Scorecal=BetAndLinescore*sword_line2;
-			defaultScore123=defaultScore123+Scorecal;
+			winScore=winScore+Scorecal;
 			print (Scorecal);
 			Line9Hide=5f;
 			line9Obj=true;

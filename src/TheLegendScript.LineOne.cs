@@ -20,7 +20,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// example, BetAndLinescore 10 with shield_line5 20 gives Scorecal 200, which is then
 			// added to the running score.
 			Scorecal = BetAndLinescore * shield_line5;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			
@@ -45,7 +45,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" && cube_8.renderer.material.name=="SL_Roll02_F" && cube_11.renderer.material.name=="SL_Roll03_F" && cube_14.renderer.material.name=="SL_Roll04_F" ) {
 			
 			Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			
@@ -62,7 +62,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_8.renderer.material.name=="SL_Roll02_I" && cube_11.renderer.material.name=="SL_Roll03_I" && cube_14.renderer.material.name=="SL_Roll04_I" ) {
 			
 			Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -78,7 +78,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_8.renderer.material.name=="SL_Roll02_D" && cube_11.renderer.material.name=="SL_Roll03_D" && cube_14.renderer.material.name=="SL_Roll04_D" ) {
 			
 			Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -94,7 +94,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" && cube_8.renderer.material.name=="SL_Roll02_H" && cube_11.renderer.material.name=="SL_Roll03_H" && cube_14.renderer.material.name=="SL_Roll04_H" ) {
 			
 			Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -110,7 +110,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_8.renderer.material.name=="SL_Roll02_E" && cube_11.renderer.material.name=="SL_Roll03_E" && cube_14.renderer.material.name=="SL_Roll04_E" ) {
 			
 			Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -128,7 +128,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// The A symbol is the only one whose five-of-a-kind also starts the jackpot popup,
 			// animation and audio. Its four- and three-of-a-kind pay normally without them.
 			Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -155,7 +155,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// Four-of-a-kind is only reached when the fifth cell did not match, because the
 			// five-symbol branches above take precedence.
 			Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -172,7 +172,7 @@ public partial class TheLegendScript : MonoBehaviour
 			
 			
 			Scorecal = BetAndLinescore * orc_line4;
-				defaultScore123 += Scorecal;	
+				winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -187,7 +187,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_8.renderer.material.name=="SL_Roll02_I" && cube_11.renderer.material.name=="SL_Roll03_I" ) {
 			
 			Scorecal = BetAndLinescore * eye_line4;
-				defaultScore123 += Scorecal;	
+				winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -202,7 +202,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_8.renderer.material.name=="SL_Roll02_D" && cube_11.renderer.material.name=="SL_Roll03_D") {
 			
 			Scorecal = BetAndLinescore * ring_line4;
-				defaultScore123 += Scorecal;	
+				winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -217,7 +217,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" && cube_8.renderer.material.name=="SL_Roll02_H" && cube_11.renderer.material.name=="SL_Roll03_H" ) {
 			
 			Scorecal = BetAndLinescore * elf_line4;
-				defaultScore123 += Scorecal;	
+				winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -231,7 +231,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_8.renderer.material.name=="SL_Roll02_E" && cube_11.renderer.material.name=="SL_Roll03_E" ) {
 			
 			Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -246,7 +246,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_A" && cube_5.renderer.material.name=="SL_Roll01_A" && cube_8.renderer.material.name=="SL_Roll02_A" && cube_11.renderer.material.name=="SL_Roll03_A" ) {
 			
 			Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			
 			print(Scorecal);
 			
@@ -265,7 +265,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// the leftmost reel. A match on reels 2 to 4 with a different first symbol pays
 			// nothing.
 			Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -279,7 +279,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" && cube_8.renderer.material.name=="SL_Roll02_F" ) {
 			
 			Scorecal = BetAndLinescore * orc_line3;
-					defaultScore123 += Scorecal;
+					winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -294,7 +294,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_8.renderer.material.name=="SL_Roll02_I" ) {
 			
 			Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -307,7 +307,7 @@ public partial class TheLegendScript : MonoBehaviour
 			
 		}else if(cube_2.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_8.renderer.material.name=="SL_Roll02_D") {
 			Scorecal = BetAndLinescore * ring_line3;
-				defaultScore123 += Scorecal;
+				winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -321,7 +321,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" && cube_8.renderer.material.name=="SL_Roll02_H" ) {
 			
 			Scorecal = BetAndLinescore * elf_line3;
-				defaultScore123 += Scorecal;	
+				winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -335,7 +335,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_8.renderer.material.name=="SL_Roll02_E") {
 			
 			Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -349,7 +349,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_A" && cube_5.renderer.material.name=="SL_Roll01_A" && cube_8.renderer.material.name=="SL_Roll02_A") {
 			
 			Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -365,7 +365,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// Two-of-a-kind pays for B, F, I, D, H and E only. A pair of A on the first two reels
 			// falls through with no score and no line flags set.
 			Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -377,7 +377,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F"  ) {
 			
 			Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -389,7 +389,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I"  ) {
 			
 			Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -400,7 +400,7 @@ public partial class TheLegendScript : MonoBehaviour
 			AwardGlowGO[4].renderer.material = AwardObjGlow[2];
 		}else if(cube_2.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" ) {
 			Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -412,7 +412,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H"  ) {
 			
 			Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123 += Scorecal;	
+			winScore += Scorecal;	
 			print(Scorecal);
 			
 			Line1Hide = 5;
@@ -424,7 +424,7 @@ public partial class TheLegendScript : MonoBehaviour
 		}else if(cube_2.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" ) {
 			
 			Scorecal = BetAndLinescore * sword_line2;
-			defaultScore123 += Scorecal;
+			winScore += Scorecal;
 			print(Scorecal);
 			
 			Line1Hide = 5;

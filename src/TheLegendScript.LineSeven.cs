@@ -15,7 +15,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{ 	
 	
 	
-	// Runs the earlier lines first, so their totals are already in defaultScore123 and the shared
+	// Runs the earlier lines first, so their totals are already in winScore and the shared
 	// Scorecal is overwritten here. After this method returns, Scorecal holds the last line that
 	// paid, not the sum.
 	LineSix();
@@ -32,9 +32,9 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		// Payout is the bet per line times the symbol's five-of-a-kind multiplier. For example, a
-		// BetAndLinescore of 10 with a shield_line5 of 50 adds 500 to defaultScore123.
+		// BetAndLinescore of 10 with a shield_line5 of 50 adds 500 to winScore.
 		Scorecal = BetAndLinescore * shield_line5;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		// Line7Hide is set to 5 on every win of this line, whatever the run length, while
 		// LineSound7 carries the run length.
@@ -63,7 +63,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * orc_line5;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -87,7 +87,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * eye_line5;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -110,7 +110,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * ring_line5;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -134,7 +134,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * elf_line5;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -158,7 +158,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * sword_line5;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -184,7 +184,7 @@ public partial class TheLegendScript : MonoBehaviour
 		// Only the five-hobbit run gets the jackpot popup, the coroutine and the jackpot sound.
 		// The shorter hobbit runs score and glow only.
 		Scorecal = BetAndLinescore * hobbits_line5;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -221,7 +221,7 @@ public partial class TheLegendScript : MonoBehaviour
 		// Otherwise a five-symbol line would match here first and be paid at the four-symbol rate.
 		// The same rule holds for three below four and two below three.
 		Scorecal = BetAndLinescore * shield_line4;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -245,7 +245,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * orc_line4;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -266,7 +266,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * eye_line4;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -285,7 +285,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * ring_line4;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -305,7 +305,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * elf_line4;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -326,7 +326,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * sword_line4;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -349,7 +349,7 @@ public partial class TheLegendScript : MonoBehaviour
 		// A four-hobbit run pays hobbits_line4 but sets no popup or jackpot audio. Those belong to
 		// the full line only.
 		Scorecal = BetAndLinescore * hobbits_line4;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -372,7 +372,7 @@ public partial class TheLegendScript : MonoBehaviour
 		// Three-of-a-kind only needs the first three reels to match. Reels four and five may hold
 		// anything, including the same symbol if an earlier branch did not already take it.
 		Scorecal = BetAndLinescore * shield_line3;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -390,7 +390,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * orc_line3;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -408,7 +408,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * eye_line3;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -425,7 +425,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * ring_line3;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -442,7 +442,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * elf_line3;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -459,7 +459,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * sword_line3;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -478,7 +478,7 @@ public partial class TheLegendScript : MonoBehaviour
 		// This is the last three-of-a-kind case. Below it, two-of-a-kind is paid only for shield,
 		// orc, eye, ring, elf and sword.
 		Scorecal = BetAndLinescore * hobbits_line3;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -497,7 +497,7 @@ public partial class TheLegendScript : MonoBehaviour
 		// Two-of-a-kind is the shortest paying run. A single matching symbol on reel one scores
 		// nothing.
 		Scorecal = BetAndLinescore * shield_line2;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -514,7 +514,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * orc_line2;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -530,7 +530,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * eye_line2;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -546,7 +546,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * ring_line2;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -562,7 +562,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		Scorecal = BetAndLinescore * elf_line2;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;
@@ -577,11 +577,11 @@ public partial class TheLegendScript : MonoBehaviour
 	&& cube_6.renderer.material.name == ("SL_Roll01_E"))
 	{
 		
-		// This is the final case. If no branch matched, defaultScore123, Line7Hide, line7Obj,
+		// This is the final case. If no branch matched, winScore, Line7Hide, line7Obj,
 		// LineSound7 and the glow materials keep their earlier values, so any reset has to happen
 		// before this method is called.
 		Scorecal = BetAndLinescore * sword_line2;
-		defaultScore123 += Scorecal;
+		winScore += Scorecal;
 		print (Scorecal);
 		Line7Hide = 5;
 		line7Obj = true;

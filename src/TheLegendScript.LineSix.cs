@@ -21,9 +21,9 @@ public partial class TheLegendScript : MonoBehaviour {
 		    // Payout is the bet value times the table entry for this symbol and run length. For
 		    // example, BetAndLinescore 10 with shield_line5 of 50 gives Scorecal 500.
 		    Scorecal = (BetAndLinescore * shield_line5);
-		    // defaultScore123 is only ever added to here, never reset, so a win accumulates into
+		    // winScore is only ever added to here, never reset, so a win accumulates into
 		    // the total and earlier lines' wins are kept.
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    // Set to 5 by every winning branch whatever the run length. A call with no match
 		    // leaves Line6Hide, line6Obj and LineSound6 at whatever they already held.
@@ -46,7 +46,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F" && cube_8.renderer.material.name == "SL_Roll02_F" && cube_12.renderer.material.name == "SL_Roll03_F" && cube_14.renderer.material.name == "SL_Roll04_F") 
 		{
 		    Scorecal = (BetAndLinescore * orc_line5);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -61,7 +61,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I" && cube_8.renderer.material.name == "SL_Roll02_I" && cube_12.renderer.material.name == "SL_Roll03_I" && cube_14.renderer.material.name == "SL_Roll04_I") 
 		{
 		    Scorecal = (BetAndLinescore * eye_line5);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -76,7 +76,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D" && cube_8.renderer.material.name == "SL_Roll02_D" && cube_12.renderer.material.name == "SL_Roll03_D" && cube_14.renderer.material.name == "SL_Roll04_D") 
 		{
 		    Scorecal = (BetAndLinescore * ring_line5);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -92,7 +92,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H"  && cube_8.renderer.material.name == "SL_Roll02_H"  && cube_12.renderer.material.name == "SL_Roll03_H"  && cube_14.renderer.material.name == "SL_Roll04_H") 
 		{
 		    Scorecal = (BetAndLinescore * elf_line5);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -107,7 +107,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E"  && cube_8.renderer.material.name == "SL_Roll02_E"  && cube_12.renderer.material.name == "SL_Roll03_E"  && cube_14.renderer.material.name == "SL_Roll04_E") 
 		{
 		    Scorecal = (BetAndLinescore * sword_line5);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -124,7 +124,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		    // Five hobbits is the only combination that also raises the pop-up and the jackpot
 		    // audio. The four, three and two hobbit branches pay from the table but show neither.
 		    Scorecal = (BetAndLinescore * hobbits_line5);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -149,7 +149,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B" && cube_8.renderer.material.name == "SL_Roll02_B" && cube_12.renderer.material.name == "SL_Roll03_B") 
 		{
 		    Scorecal = (BetAndLinescore * shield_line4);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -163,7 +163,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F" && cube_8.renderer.material.name == "SL_Roll02_F" && cube_12.renderer.material.name == "SL_Roll03_F") 
 		{
 		    Scorecal = (BetAndLinescore * orc_line4);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -177,7 +177,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I" && cube_8.renderer.material.name == "SL_Roll02_I" && cube_12.renderer.material.name == "SL_Roll03_I") 
 		{
 		    Scorecal = (BetAndLinescore * eye_line4);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -191,7 +191,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D" && cube_8.renderer.material.name == "SL_Roll02_D" && cube_12.renderer.material.name == "SL_Roll03_D") 
 		{
 		    Scorecal = (BetAndLinescore * ring_line4);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -205,7 +205,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H"  && cube_8.renderer.material.name == "SL_Roll02_H"  && cube_12.renderer.material.name == "SL_Roll03_H") 
 		{
 		    Scorecal = (BetAndLinescore * elf_line4);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -219,7 +219,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E"  && cube_8.renderer.material.name == "SL_Roll02_E"  && cube_12.renderer.material.name == "SL_Roll03_E") 
 		{
 		    Scorecal = (BetAndLinescore * sword_line4);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -233,7 +233,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_A" && cube_4.renderer.material.name == "SL_Roll01_A" && cube_8.renderer.material.name == "SL_Roll02_A" && cube_12.renderer.material.name == "SL_Roll03_A") 
 		{
 		    Scorecal = (BetAndLinescore * hobbits_line4);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -248,7 +248,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B" && cube_8.renderer.material.name == "SL_Roll02_B") 
 		{
 		    Scorecal = (BetAndLinescore * shield_line3);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -261,7 +261,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F" && cube_8.renderer.material.name == "SL_Roll02_F") 
 		{
 		    Scorecal = (BetAndLinescore * orc_line3);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -274,7 +274,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I" && cube_8.renderer.material.name == "SL_Roll02_I") 
 		{
 		    Scorecal = (BetAndLinescore * eye_line3);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -287,7 +287,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D" && cube_8.renderer.material.name == "SL_Roll02_D") 
 		{
 		    Scorecal = (BetAndLinescore * ring_line3);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -300,7 +300,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H"  && cube_8.renderer.material.name == "SL_Roll02_H") 
 		{
 		    Scorecal = (BetAndLinescore * elf_line3);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -313,7 +313,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E"  && cube_8.renderer.material.name == "SL_Roll02_E") 
 		{
 		    Scorecal = (BetAndLinescore * sword_line3);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -326,7 +326,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_A" && cube_4.renderer.material.name == "SL_Roll01_A" && cube_8.renderer.material.name == "SL_Roll02_A") 
 		{
 		    Scorecal = (BetAndLinescore * hobbits_line3);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -343,7 +343,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		    // A two-symbol run is scored the same way, for example BetAndLinescore 10 with
 		    // shield_line2 of 2 gives 20.
 		    Scorecal = (BetAndLinescore * shield_line2);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -355,7 +355,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F") 
 		{
 		    Scorecal = (BetAndLinescore * orc_line2);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -367,7 +367,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I") 
 		{
 		    Scorecal = (BetAndLinescore * eye_line2);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -379,7 +379,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D") 
 		{
 		    Scorecal = (BetAndLinescore * ring_line2);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -391,7 +391,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H") 
 		{
 		    Scorecal = (BetAndLinescore * elf_line2);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;
@@ -405,7 +405,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		    // Last branch of the chain. Anything not matched above falls through without changing
 		    // the score, flags or glow materials.
 		    Scorecal = (BetAndLinescore * sword_line2);
-		    defaultScore123 = (defaultScore123 + Scorecal);
+		    winScore = (winScore + Scorecal);
 		    print(Scorecal);
 		    Line6Hide = 5f;
 		    line6Obj = true;

@@ -4,7 +4,7 @@ public partial class TheLegendScript : MonoBehaviour {
 	
 	void LineTen() {
 		// LineNine runs first, so one call scores every line up to ten in turn. Each line adds its
-		// own win to defaultScore123, which keeps growing because nothing here resets it.
+		// own win to winScore, which keeps growing because nothing here resets it.
 		LineNine(); 
 			// Branch order is what makes the longest run win. A five-symbol match also meets the
 			// four, three and two-symbol tests, so all five-symbol checks must come before the
@@ -15,7 +15,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// For example, if BetAndLinescore is 2 and shield_line5 is 50, Scorecal is 100, and
 			// that is added to the running total.
 			Scorecal=BetAndLinescore*shield_line5; 
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			// Logs the win for this line, so a spin shows one printed value per winning line.
 			print(Scorecal);
 			
@@ -37,7 +37,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_F" 	&& cube_4.renderer.material.name=="SL_Roll01_F" && cube_7.renderer.material.name=="SL_Roll02_F" && cube_10.renderer.material.name=="SL_Roll03_F" && cube_14.renderer.material.name=="SL_Roll04_F"){ //Line 10
 			Scorecal=BetAndLinescore*orc_line5;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -54,7 +54,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_I" 	&& cube_4.renderer.material.name=="SL_Roll01_I" && cube_7.renderer.material.name=="SL_Roll02_I" && cube_10.renderer.material.name=="SL_Roll03_I" && cube_14.renderer.material.name=="SL_Roll04_I"){ //Line 10
 			Scorecal=BetAndLinescore*eye_line5;; 
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -70,7 +70,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_D" 	&& cube_4.renderer.material.name=="SL_Roll01_D" && cube_7.renderer.material.name=="SL_Roll02_D" && cube_10.renderer.material.name=="SL_Roll03_D" && cube_14.renderer.material.name=="SL_Roll04_D"){ //Line 10
 			Scorecal=BetAndLinescore*ring_line5;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -87,7 +87,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_H"		&& cube_4.renderer.material.name=="SL_Roll01_H" && cube_7.renderer.material.name=="SL_Roll02_H" && cube_10.renderer.material.name=="SL_Roll03_H" && cube_14.renderer.material.name=="SL_Roll04_H"){//Line 10
 			Scorecal=BetAndLinescore*elf_line5;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -104,7 +104,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_2.renderer.material.name=="SL_Roll00_E" 	&& cube_4.renderer.material.name=="SL_Roll01_E" && cube_7.renderer.material.name=="SL_Roll02_E" && cube_10.renderer.material.name=="SL_Roll03_E" && cube_14.renderer.material.name=="SL_Roll04_E"){ //Line 10
 		
 			Scorecal=BetAndLinescore*sword_line5;			
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -120,7 +120,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_A" 	&& cube_4.renderer.material.name=="SL_Roll01_A" && cube_7.renderer.material.name=="SL_Roll02_A" && cube_10.renderer.material.name=="SL_Roll03_A" && cube_14.renderer.material.name=="SL_Roll04_A"){ //Line 10		
 			Scorecal=BetAndLinescore*hobbits_line5;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -144,7 +144,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_B" 	&& cube_4.renderer.material.name=="SL_Roll01_B" && cube_7.renderer.material.name=="SL_Roll02_B" && cube_10.renderer.material.name=="SL_Roll03_B"){
 			Scorecal=BetAndLinescore*shield_line4;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -158,7 +158,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_F" 	&& cube_4.renderer.material.name=="SL_Roll01_F" && cube_7.renderer.material.name=="SL_Roll02_F" && cube_10.renderer.material.name=="SL_Roll03_F"){
 			Scorecal=BetAndLinescore*orc_line4;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -173,7 +173,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_I" 	&& cube_4.renderer.material.name=="SL_Roll01_I" && cube_7.renderer.material.name=="SL_Roll02_I" && cube_10.renderer.material.name=="SL_Roll03_I"){
 			Scorecal=BetAndLinescore*eye_line4;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -187,7 +187,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_D" 	&& cube_4.renderer.material.name=="SL_Roll01_D" && cube_7.renderer.material.name=="SL_Roll02_D" && cube_10.renderer.material.name=="SL_Roll03_D"){
 			Scorecal=BetAndLinescore*ring_line4;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -201,7 +201,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_H" 	&& cube_4.renderer.material.name=="SL_Roll01_H" && cube_7.renderer.material.name=="SL_Roll02_H" && cube_10.renderer.material.name=="SL_Roll03_H"){
 			Scorecal=BetAndLinescore*elf_line4;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -215,7 +215,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_E" 	&& cube_4.renderer.material.name=="SL_Roll01_E" && cube_7.renderer.material.name=="SL_Roll02_E" && cube_10.renderer.material.name=="SL_Roll03_E"){
 			Scorecal=BetAndLinescore*sword_line4;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -229,7 +229,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_A" 	&& cube_4.renderer.material.name=="SL_Roll01_A" && cube_7.renderer.material.name=="SL_Roll02_A" && cube_10.renderer.material.name=="SL_Roll03_A"){
 			Scorecal=BetAndLinescore*hobbits_line4;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -244,7 +244,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_B" 	&& cube_4.renderer.material.name=="SL_Roll01_B" && cube_7.renderer.material.name=="SL_Roll02_B"){
 			Scorecal=BetAndLinescore*shield_line3;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 		
 			Line10Hide=5;
@@ -258,7 +258,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_F" 	&& cube_4.renderer.material.name=="SL_Roll01_F" && cube_7.renderer.material.name=="SL_Roll02_F"){
 			Scorecal=BetAndLinescore*orc_line3;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 		
 			Line10Hide=5;
@@ -272,7 +272,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_I" 	&& cube_4.renderer.material.name=="SL_Roll01_I" && cube_7.renderer.material.name=="SL_Roll02_I"){
 			Scorecal=BetAndLinescore*eye_line3;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -285,7 +285,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_D" 	&& cube_4.renderer.material.name=="SL_Roll01_D" && cube_7.renderer.material.name=="SL_Roll02_D"){
 			Scorecal=BetAndLinescore*ring_line3;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -298,7 +298,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_H" 	&& cube_4.renderer.material.name=="SL_Roll01_H" && cube_7.renderer.material.name=="SL_Roll02_H"){
 			Scorecal=BetAndLinescore*elf_line3;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -311,7 +311,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_E" 	&& cube_4.renderer.material.name=="SL_Roll01_E" && cube_7.renderer.material.name=="SL_Roll02_E"){
 			Scorecal=BetAndLinescore*sword_line3;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -324,7 +324,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_A" 	&& cube_4.renderer.material.name=="SL_Roll01_A" && cube_7.renderer.material.name=="SL_Roll02_A"){
 			Scorecal=BetAndLinescore*hobbits_line3;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -337,7 +337,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_B" 	&& cube_4.renderer.material.name=="SL_Roll01_B"){
 			Scorecal=BetAndLinescore*shield_line2;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -349,7 +349,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_F" 	&& cube_4.renderer.material.name=="SL_Roll01_F"){
 			Scorecal=BetAndLinescore*orc_line2;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -362,7 +362,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_I" 	&& cube_4.renderer.material.name=="SL_Roll01_I"){
 			Scorecal=BetAndLinescore*eye_line2;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -374,7 +374,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_D" 	&& cube_4.renderer.material.name=="SL_Roll01_D"){
 			Scorecal=BetAndLinescore*ring_line2;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -386,7 +386,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_H" 	&& cube_4.renderer.material.name=="SL_Roll01_H"){
 			Scorecal=BetAndLinescore*elf_line2;;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;
@@ -398,7 +398,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if(cube_2.renderer.material.name=="SL_Roll00_E" 	&& cube_4.renderer.material.name=="SL_Roll01_E"){
 			Scorecal=BetAndLinescore*sword_line2;
-			defaultScore123+=Scorecal;
+			winScore+=Scorecal;
 			print(Scorecal);
 			
 			Line10Hide=5;

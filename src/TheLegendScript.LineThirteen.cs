@@ -10,7 +10,7 @@ public partial class TheLegendScript : MonoBehaviour
 	/// </summary>
 	void LineThirteen()
 	{
-		// Line 12 is scored first, so its payout is already in defaultScore123 before this line
+		// Line 12 is scored first, so its payout is already in winScore before this line
 		// adds its own.
 		LineTwelve();
 
@@ -20,10 +20,10 @@ public partial class TheLegendScript : MonoBehaviour
 		if (cube_3.renderer.material.name=="SL_Roll00_B" && cube_5.renderer.material.name=="SL_Roll01_B" && cube_8.renderer.material.name=="SL_Roll02_B" && cube_11.renderer.material.name=="SL_Roll03_B" && cube_15.renderer.material.name=="SL_Roll04_B")
 		{
 			// Scorecal holds only this line's win and is overwritten on every hit. The running
-			// total is defaultScore123. Example: BetAndLinescore 10 times a shield_line5 of 50
+			// total is winScore. Example: BetAndLinescore 10 times a shield_line5 of 50
 			// gives Scorecal 500.
 			Scorecal= BetAndLinescore*shield_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			// These three writes are the same in every branch except LineSound13, which always
 			// equals the number of matched cells (5, 4, 3 or 2).
@@ -42,7 +42,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" && cube_8.renderer.material.name=="SL_Roll02_F" && cube_11.renderer.material.name=="SL_Roll03_F" && cube_15.renderer.material.name=="SL_Roll04_F")
 		{
 			Scorecal= BetAndLinescore*orc_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -56,7 +56,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_8.renderer.material.name=="SL_Roll02_I" && cube_11.renderer.material.name=="SL_Roll03_I" && cube_15.renderer.material.name=="SL_Roll04_I")
 		{
 			Scorecal= BetAndLinescore*eye_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -70,7 +70,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_8.renderer.material.name=="SL_Roll02_D" && cube_11.renderer.material.name=="SL_Roll03_D" && cube_15.renderer.material.name=="SL_Roll04_D")
 		{
 			Scorecal= BetAndLinescore*ring_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -84,7 +84,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" && cube_8.renderer.material.name=="SL_Roll02_H" && cube_11.renderer.material.name=="SL_Roll03_H" && cube_15.renderer.material.name=="SL_Roll04_H")
 		{
 			Scorecal= BetAndLinescore*elf_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -98,7 +98,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_8.renderer.material.name=="SL_Roll02_E" && cube_11.renderer.material.name=="SL_Roll03_E" && cube_15.renderer.material.name=="SL_Roll04_E")
 		{
 			Scorecal= BetAndLinescore*sword_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -115,7 +115,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// started with a 0.5 second argument, and the jackpot audio object. Four or fewer A
 			// symbols pay normally without them.
 			Scorecal= BetAndLinescore*hobbits_line5;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -136,7 +136,7 @@ public partial class TheLegendScript : MonoBehaviour
 		{
 			// Four-matches light cells 2, 4, 7 and 10, leaving index 14 as it was.
 			Scorecal= BetAndLinescore*shield_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -149,7 +149,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" && cube_8.renderer.material.name=="SL_Roll02_F" && cube_11.renderer.material.name=="SL_Roll03_F")
 		{
 			Scorecal= BetAndLinescore*orc_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -162,7 +162,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_8.renderer.material.name=="SL_Roll02_I" && cube_11.renderer.material.name=="SL_Roll03_I")
 		{
 			Scorecal= BetAndLinescore*eye_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -175,7 +175,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_8.renderer.material.name=="SL_Roll02_D" && cube_11.renderer.material.name=="SL_Roll03_D")
 		{
 			Scorecal= BetAndLinescore*ring_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -188,7 +188,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" && cube_8.renderer.material.name=="SL_Roll02_H" && cube_11.renderer.material.name=="SL_Roll03_H")
 		{
 			Scorecal= BetAndLinescore*elf_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -201,7 +201,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_8.renderer.material.name=="SL_Roll02_E" && cube_11.renderer.material.name=="SL_Roll03_E")
 		{
 			Scorecal= BetAndLinescore*sword_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -216,7 +216,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// hobbits_line4 pays here without the jackpot effects, which belong only to the full
 			// line.
 			Scorecal= BetAndLinescore*hobbits_line4;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -231,7 +231,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// Three-matches are reached only when the fourth cell differs, or when a four-match
 			// branch for that symbol did not apply.
 			Scorecal= BetAndLinescore*shield_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -243,7 +243,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F" && cube_8.renderer.material.name=="SL_Roll02_F")
 		{
 			Scorecal= BetAndLinescore*orc_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -255,7 +255,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I" && cube_8.renderer.material.name=="SL_Roll02_I")
 		{
 			Scorecal= BetAndLinescore*eye_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -267,7 +267,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D" && cube_8.renderer.material.name=="SL_Roll02_D")
 		{
 			Scorecal= BetAndLinescore*ring_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -279,7 +279,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H" && cube_8.renderer.material.name=="SL_Roll02_H")
 		{
 			Scorecal= BetAndLinescore*elf_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -291,7 +291,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E" && cube_8.renderer.material.name=="SL_Roll02_E")
 		{
 			Scorecal= BetAndLinescore*sword_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -306,7 +306,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// This is the shortest paying run for symbol A. There is no two-of-a-kind branch for A
 			// below, so A A followed by anything else pays nothing on this line.
 			Scorecal= BetAndLinescore*hobbits_line3;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -321,7 +321,7 @@ public partial class TheLegendScript : MonoBehaviour
 			// Two-matches cover B, F, I, D, H and E only. Each pays BetAndLinescore times its
 			// _line2 value. Example: 10 times an orc_line2 of 2 gives 20.
 			Scorecal= BetAndLinescore*shield_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -332,7 +332,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_F" && cube_5.renderer.material.name=="SL_Roll01_F")
 		{
 			Scorecal= BetAndLinescore*orc_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -344,7 +344,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_I" && cube_5.renderer.material.name=="SL_Roll01_I")
 		{
 			Scorecal= BetAndLinescore*eye_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -356,7 +356,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_D" && cube_5.renderer.material.name=="SL_Roll01_D")
 		{
 			Scorecal= BetAndLinescore*ring_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -368,7 +368,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_H" && cube_5.renderer.material.name=="SL_Roll01_H")
 		{
 			Scorecal= BetAndLinescore*elf_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;
@@ -380,7 +380,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if (cube_3.renderer.material.name=="SL_Roll00_E" && cube_5.renderer.material.name=="SL_Roll01_E")
 		{
 			Scorecal= BetAndLinescore*sword_line2;
-			defaultScore123+= Scorecal;
+			winScore+= Scorecal;
 			print (Scorecal);
 			Line13Hide=5.0f;
 			line13Obj=true;

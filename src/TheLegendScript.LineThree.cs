@@ -24,7 +24,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// The win is added to the running total, so it stacks on top of whatever LineTwo and
 			// the earlier lines already added. For example, with BetAndLinescore at 10 and a
 			// payout of 50, the total grows by 500.
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			// This only writes the award to the console and does not affect the game.
 			print (Scorecal);
 			// Line3Hide is 5 for every award size; only LineSound3 changes with the number of
@@ -46,7 +46,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -62,7 +62,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -78,7 +78,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -94,7 +94,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -110,7 +110,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -126,7 +126,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -149,7 +149,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -165,7 +165,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * orc_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -180,7 +180,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * eye_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -195,7 +195,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * ring_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -210,7 +210,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * elf_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -225,7 +225,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -240,7 +240,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -256,7 +256,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -271,7 +271,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * orc_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -285,7 +285,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -299,7 +299,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * ring_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -313,7 +313,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * elf_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -327,7 +327,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -341,7 +341,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -357,7 +357,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -371,7 +371,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -384,7 +384,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -397,7 +397,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -410,7 +410,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;
@@ -423,7 +423,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			//score
             Scorecal = BetAndLinescore * sword_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line3Hide = 5;
 			line3Obj = true;

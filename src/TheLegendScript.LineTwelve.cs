@@ -11,7 +11,7 @@ public partial class TheLegendScript : MonoBehaviour {
 	private void LineTwelve()
 	{
 		// LineEleven runs first on every call, so this line's win is added after the previous
-		// lines have already added theirs to defaultScore123.
+		// lines have already added theirs to winScore.
 		LineEleven();
 		//shield
 		if(cube_1.renderer.material.name =="SL_Roll00_B" && cube_5.renderer.material.name =="SL_Roll01_B" && cube_8.renderer.material.name =="SL_Roll02_B" && cube_11.renderer.material.name =="SL_Roll03_B" && cube_13.renderer.material.name =="SL_Roll04_B")
@@ -21,7 +21,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			Scorecal = BetAndLinescore * shield_line5;
 			// The running total is only ever increased here and is never reset, so it builds up
 			// across all lines of the spin.
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			// Every winning branch sets the same 5.0 display time and shows the line's object.
 			// Only LineSound12 differs by match length.
@@ -42,7 +42,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_F" && cube_5.renderer.material.name =="SL_Roll01_F" && cube_8.renderer.material.name =="SL_Roll02_F" && cube_11.renderer.material.name =="SL_Roll03_F" && cube_13.renderer.material.name =="SL_Roll04_F")
 		{
 			Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -57,7 +57,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_I" && cube_5.renderer.material.name =="SL_Roll01_I" && cube_8.renderer.material.name =="SL_Roll02_I" && cube_11.renderer.material.name =="SL_Roll03_I" && cube_13.renderer.material.name =="SL_Roll04_I")
 		{
 			Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -72,7 +72,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_D" && cube_5.renderer.material.name =="SL_Roll01_D" && cube_8.renderer.material.name =="SL_Roll02_D" && cube_11.renderer.material.name =="SL_Roll03_D" && cube_13.renderer.material.name =="SL_Roll04_D")
 		{
 			Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -87,7 +87,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_H" && cube_5.renderer.material.name =="SL_Roll01_H" && cube_8.renderer.material.name =="SL_Roll02_H" && cube_11.renderer.material.name =="SL_Roll03_H" && cube_13.renderer.material.name =="SL_Roll04_H")
 		{
 			Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -102,7 +102,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_E" && cube_5.renderer.material.name =="SL_Roll01_E" && cube_8.renderer.material.name =="SL_Roll02_E" && cube_11.renderer.material.name =="SL_Roll03_E" && cube_13.renderer.material.name =="SL_Roll04_E")
 		{
 			Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -119,7 +119,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// Five hobbits is the only case that also shows the jackpot pop-up and turns on the
 			// jackpot audio. Four or fewer hobbits pay normally, without the pop-up.
 			Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -142,7 +142,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// A four-match lights only the first four cells. The fifth reel's glow is left
 			// unchanged.
 			Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -156,7 +156,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_F" && cube_5.renderer.material.name =="SL_Roll01_F" && cube_8.renderer.material.name =="SL_Roll02_F" && cube_11.renderer.material.name =="SL_Roll03_F")
 		{
 			Scorecal = BetAndLinescore * orc_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -170,7 +170,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_I" && cube_5.renderer.material.name =="SL_Roll01_I" && cube_8.renderer.material.name =="SL_Roll02_I" && cube_11.renderer.material.name =="SL_Roll03_I")
 		{
 			Scorecal = BetAndLinescore * eye_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -184,7 +184,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_D" && cube_5.renderer.material.name =="SL_Roll01_D" && cube_8.renderer.material.name =="SL_Roll02_D" && cube_11.renderer.material.name =="SL_Roll03_D")
 		{
 			Scorecal = BetAndLinescore * ring_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -198,7 +198,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_H" && cube_5.renderer.material.name =="SL_Roll01_H" && cube_8.renderer.material.name =="SL_Roll02_H" && cube_11.renderer.material.name =="SL_Roll03_H")
 		{
 			Scorecal = BetAndLinescore * elf_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -212,7 +212,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_E" && cube_5.renderer.material.name =="SL_Roll01_E" && cube_8.renderer.material.name =="SL_Roll02_E" && cube_11.renderer.material.name =="SL_Roll03_E")
 		{
 			Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -226,7 +226,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_A" && cube_5.renderer.material.name =="SL_Roll01_A" && cube_8.renderer.material.name =="SL_Roll02_A" && cube_11.renderer.material.name =="SL_Roll03_A")
 		{
 			Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -241,7 +241,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_B" && cube_5.renderer.material.name =="SL_Roll01_B" && cube_8.renderer.material.name =="SL_Roll02_B")
 		{
 			Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -254,7 +254,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_F" && cube_5.renderer.material.name =="SL_Roll01_F" && cube_8.renderer.material.name =="SL_Roll02_F")
 		{
 			Scorecal = BetAndLinescore * orc_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -267,7 +267,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_I" && cube_5.renderer.material.name =="SL_Roll01_I" && cube_8.renderer.material.name =="SL_Roll02_I")
 		{
 			Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -280,7 +280,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_D" && cube_5.renderer.material.name =="SL_Roll01_D" && cube_8.renderer.material.name =="SL_Roll02_D")
 		{
 			Scorecal = BetAndLinescore * ring_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -293,7 +293,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_H" && cube_5.renderer.material.name =="SL_Roll01_H" && cube_8.renderer.material.name =="SL_Roll02_H")
 		{
 			Scorecal = BetAndLinescore * elf_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -306,7 +306,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_E" && cube_5.renderer.material.name =="SL_Roll01_E" && cube_8.renderer.material.name =="SL_Roll02_E")
 		{
 			Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -319,7 +319,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_A" && cube_5.renderer.material.name =="SL_Roll01_A" && cube_8.renderer.material.name =="SL_Roll02_A")
 		{
 			Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -333,7 +333,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_B" && cube_5.renderer.material.name =="SL_Roll01_B")
 		{
 			Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -345,7 +345,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_F" && cube_5.renderer.material.name =="SL_Roll01_F")
 		{
 			Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -357,7 +357,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_I" && cube_5.renderer.material.name =="SL_Roll01_I")
 		{
 			Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -369,7 +369,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_D" && cube_5.renderer.material.name =="SL_Roll01_D")
 		{
 			Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -381,7 +381,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name =="SL_Roll00_H" && cube_5.renderer.material.name =="SL_Roll01_H")
 		{
 			Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	
@@ -395,7 +395,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			Scorecal = BetAndLinescore * sword_line2;
 			// If no branch matches, nothing on this line changes: no score, no sound, no glow, and
 			// line12Obj keeps its previous value.
-			defaultScore123 =defaultScore123 + Scorecal;
+			winScore =winScore + Scorecal;
 			print(Scorecal);
 			Line12Hide = 5.0f;
 			line12Obj = true;	

@@ -7,7 +7,7 @@ public partial class TheLegendScript : MonoBehaviour {
 	/// matches, nothing changes: no score is added and no field is set.
 	/// </summary>
 	private void LineTwo (){
-		// LineOne runs first, so anything it adds to defaultScore123 or sets on shared glow
+		// LineOne runs first, so anything it adds to winScore or sets on shared glow
 		// objects happens before this line's award.
 		LineOne ();
 		
@@ -20,7 +20,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// product is an int, and in the default unchecked context a large enough product wraps
 			// around instead of throwing.
 			Scorecal = BetAndLinescore * shield_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			// Every winning branch sets Line2Hide to 5, whatever the match length.
 			Line2Hide = 5;
@@ -43,7 +43,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                           && cube_10.renderer.material.name == "SL_Roll03_F" && cube_13.renderer.material.name == "SL_Roll04_F"){
 			
 			Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -61,7 +61,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                           && cube_10.renderer.material.name == "SL_Roll03_I" && cube_13.renderer.material.name == "SL_Roll04_I"){
 			
 			Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -79,7 +79,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                            && cube_10.renderer.material.name == "SL_Roll03_D" && cube_13.renderer.material.name == "SL_Roll04_D"){
 			
 			Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -97,7 +97,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                            && cube_10.renderer.material.name == "SL_Roll03_H" && cube_13.renderer.material.name == "SL_Roll04_H"){
 			
 			Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -116,7 +116,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                            && cube_10.renderer.material.name == "SL_Roll03_E" && cube_13.renderer.material.name == "SL_Roll04_E"){
 			
 			Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -137,7 +137,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// The A symbol is the only one with extra effects, and only when it fills all five
 			// reels. Four or three A symbols pay hobbits_line4 or hobbits_line3 with glow alone.
 			Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -164,7 +164,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			
 			// With BetAndLinescore at 10 and shield_line4 at 20, this adds 200.
 			Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -183,7 +183,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                           && cube_10.renderer.material.name == "SL_Roll03_F"){
 			
 			Scorecal = BetAndLinescore * orc_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -201,7 +201,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                           && cube_10.renderer.material.name == "SL_Roll03_I"){
 			
 			Scorecal = BetAndLinescore * eye_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -217,7 +217,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                            && cube_10.renderer.material.name == "SL_Roll03_D"){
 			
 			Scorecal = BetAndLinescore * ring_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -233,7 +233,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                            && cube_10.renderer.material.name == "SL_Roll03_H"){
 			
 			Scorecal = BetAndLinescore * elf_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -249,7 +249,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                            && cube_10.renderer.material.name == "SL_Roll03_E"){
 			
 			Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -265,7 +265,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			                                                            && cube_10.renderer.material.name == "SL_Roll03_A"){
 			
 			Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -281,7 +281,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			
 			// With BetAndLinescore at 10 and shield_line3 at 5, this adds 50.
 			Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -295,7 +295,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F" && cube_7.renderer.material.name == "SL_Roll02_F"){
 			
 			Scorecal = BetAndLinescore * orc_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -309,7 +309,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I" && cube_7.renderer.material.name == "SL_Roll02_I"){
 			
 			Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -323,7 +323,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name =="SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D" && cube_7.renderer.material.name =="SL_Roll02_D"){
 			
 			Scorecal = BetAndLinescore * ring_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -337,7 +337,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name =="SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H" && cube_7.renderer.material.name =="SL_Roll02_H"){
 			
 			Scorecal = BetAndLinescore * elf_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -352,7 +352,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name =="SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E" && cube_7.renderer.material.name =="SL_Roll02_E"){
 			
 			Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -366,7 +366,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name =="SL_Roll00_A" && cube_4.renderer.material.name == "SL_Roll01_A" && cube_7.renderer.material.name =="SL_Roll02_A"){
 			
 			Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -384,7 +384,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// field is 0, the branch still runs: the win adds 0 to the score, but the glow and
 			// sound values are still set.
 			Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -397,7 +397,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F"){
 			print("hi");
 			Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -410,7 +410,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I"){
 			print("hi");
 			Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -423,7 +423,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name =="SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D"){
 			print("hi");
 			Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -436,7 +436,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name =="SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H"){
 			print("hi");
 			Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			
@@ -449,7 +449,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name =="SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E"){
 			print("hi");
 			Scorecal = BetAndLinescore * sword_line2;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print(Scorecal);
 			Line2Hide = 5;
 			

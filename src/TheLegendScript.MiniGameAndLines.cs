@@ -174,9 +174,9 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name == "SL_Roll00_M10" && cube_4.renderer.material.name == "SL_Roll01_M10" && cube_7.renderer.material.name == "SL_Roll02_M10" && cube_10.renderer.material.name == "SL_Roll03_M20" && cube_13.renderer.material.name == "SL_Roll04_M20")
 		{
 			// The award is the line bet times the multiplier. For example, BetAndLinescore 5 and
-			// Dragon_Legend 20 give Scorecal 100, which is added to defaultScore123.
+			// Dragon_Legend 20 give Scorecal 100, which is added to winScore.
 			Scorecal = BetAndLinescore * Dragon_Legend;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line17Hide = 7;
 			line17Obj = true;
@@ -195,7 +195,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_2.renderer.material.name == "SL_Roll00_M10" && cube_5.renderer.material.name == "SL_Roll01_M10" && cube_8.renderer.material.name == "SL_Roll02_M10" && cube_11.renderer.material.name == "SL_Roll03_M20" && cube_14.renderer.material.name == "SL_Roll04_M20")
 		{
 			Scorecal = BetAndLinescore * Dragon_Legend;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line17Hide = 7;
 			line17Obj = true;
@@ -212,7 +212,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_3.renderer.material.name == "SL_Roll00_M10" && cube_6.renderer.material.name == "SL_Roll01_M10" && cube_9.renderer.material.name == "SL_Roll02_M10" && cube_12.renderer.material.name == "SL_Roll03_M20" && cube_15.renderer.material.name == "SL_Roll04_M20")
 		{
 			Scorecal = BetAndLinescore * Dragon_Legend;
-			defaultScore123 = defaultScore123 + Scorecal;
+			winScore = winScore + Scorecal;
 			print (Scorecal);
 			Line17Hide = 7;
 			line17Obj = true;

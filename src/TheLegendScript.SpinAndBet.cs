@@ -22,7 +22,7 @@ public partial class TheLegendScript : MonoBehaviour {
  	popUpElf.gameObject.active=false;
  	spinTimer=1.56f;
  	moneyTimer=7f;	
-	defaultScore123=0;
+	winScore=0;
 	winAmount=0;
 	WinScoreTest=1;
 	spritxt.Text=string.Empty;	// for win score hide

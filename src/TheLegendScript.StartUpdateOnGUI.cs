@@ -127,16 +127,16 @@ public partial class TheLegendScript : MonoBehaviour
     void Update()
     {
         // A win is applied only once: WinScoreTest is cleared at the end of this block, so the
-        // payout is not added again on the following frames while defaultScore123 still holds the
+        // payout is not added again on the following frames while winScore still holds the
         // win.
-        if (defaultScore123 > 0 && ForWinScore == true && WinScoreTest == 1)
+        if (winScore > 0 && ForWinScore == true && WinScoreTest == 1)
         {
             runBool = true;
             oldTime = Time.time;
 
             // The whole win goes into the balance at once, even though the on-screen winAmount is
             // still counting up in OnGUI.
-            defaultScore += defaultScore123;
+            defaultScore += winScore;
 
             PhpInteractionScript.alreadyRegistered = true;
 
@@ -223,21 +223,21 @@ public partial class TheLegendScript : MonoBehaviour
             }
         }
 
-        if (defaultScore123 > 0 && Audio_SoundStatus == true)
+        if (winScore > 0 && Audio_SoundStatus == true)
         {
             // Which sound plays depends on the win as a multiple of the total line bet. For
             // example, with a bet of 10, a win of 180 to 1500 plays the jackpot sound, 60 to 150
             // the medium sound, and 50 or less the small sound. Wins between these ranges, such as
             // 51 to 59, play nothing.
-            if (defaultScore123 <= (DisplaylineScore * 150) && defaultScore123 >= (DisplaylineScore * 18))
+            if (winScore <= (DisplaylineScore * 150) && winScore >= (DisplaylineScore * 18))
             {
                 JackpotAudioCode.active = true;
             }
-            else if (defaultScore123 <= (DisplaylineScore * 15) && defaultScore123 >= (DisplaylineScore * 6))
+            else if (winScore <= (DisplaylineScore * 15) && winScore >= (DisplaylineScore * 6))
             {
                 MediumLineAudio.active = true;
             }
-            else if (defaultScore123 <= (DisplaylineScore * 5) && DisplaylineScore >= 1)
+            else if (winScore <= (DisplaylineScore * 5) && DisplaylineScore >= 1)
             {
                 SmallLineAudio.active = true;
             }
@@ -533,10 +533,10 @@ public partial class TheLegendScript : MonoBehaviour
             // The counter rises at 35 credits per second from the moment the win was registered,
             // and the clamp stops it at the real win. Example: 2 seconds into a 50-credit win
             // shows 50, because 70 is capped; 1 second in shows 35.
-            winAmount = (int)Mathf.Clamp(curTime * 35.0f, 0.0f, (float)defaultScore123);
+            winAmount = (int)Mathf.Clamp(curTime * 35.0f, 0.0f, (float)winScore);
             if (payoutbool == false && minigameActiveDeactive == false && BuyCoinsBool == false)
             {
-                spritxt.Text = "You Have Won:" + defaultScore123.ToString() + " Credits";
+                spritxt.Text = "You Have Won:" + winScore.ToString() + " Credits";
             }
         }
 

@@ -50,7 +50,7 @@ public partial class TheLegendScript : MonoBehaviour {
 	
 	private int DisplaylineScore;
 	private int winAmount;
-	private int defaultScore123;
+	private int winScore;
 	
 	private int Line1Hide1;
 	private int Line2Hide1;
@@ -272,7 +272,7 @@ public partial class TheLegendScript : MonoBehaviour {
 	/// </summary>
 	void LineEight() {
 		
-		// Earlier lines are scored first, so defaultScore123 already holds their winnings when
+		// Earlier lines are scored first, so winScore already holds their winnings when
 		// this line adds to it. Each LineN calls the one before it, so calling LineEight also
 		// scores lines one to seven.
 		LineSeven();
@@ -282,9 +282,9 @@ public partial class TheLegendScript : MonoBehaviour {
 			// Five-symbol runs are tested before shorter ones. Otherwise a full row would also
 			// match the four-, three- or two-symbol test and be paid at the lower rate.
 			Scorecal = BetAndLinescore * shield_line5;
-			// The win is added to defaultScore123 rather than assigned. Assigning would wipe out
+			// The win is added to winScore rather than assigned. Assigning would wipe out
 			// the winnings already added by the earlier lines.
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			// Every winning tier sets the same 5.0f value and flags line8Obj. Only LineSound8
 			// records how long the run was.
@@ -306,7 +306,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if( cube_1.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F" && cube_8.renderer.material.name == "SL_Roll02_F" && cube_12.renderer.material.name == "SL_Roll03_F" && cube_15.renderer.material.name == "SL_Roll04_F") { // orc
 			Scorecal = BetAndLinescore * orc_line5;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -322,7 +322,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I" && cube_8.renderer.material.name == "SL_Roll02_I" && cube_12.renderer.material.name == "SL_Roll03_I" && cube_15.renderer.material.name == "SL_Roll04_I") { // eye
 			Scorecal = BetAndLinescore * eye_line5;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -338,7 +338,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D" && cube_8.renderer.material.name == "SL_Roll02_D" && cube_12.renderer.material.name == "SL_Roll03_D" && cube_15.renderer.material.name == "SL_Roll04_D") { // ring
 			Scorecal = BetAndLinescore * ring_line5;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -354,7 +354,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H" && cube_8.renderer.material.name == "SL_Roll02_H" && cube_12.renderer.material.name == "SL_Roll03_H" && cube_15.renderer.material.name == "SL_Roll04_H") { // elf
 			Scorecal = BetAndLinescore * elf_line5;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -369,7 +369,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E" && cube_8.renderer.material.name == "SL_Roll02_E" && cube_12.renderer.material.name == "SL_Roll03_E" && cube_15.renderer.material.name == "SL_Roll04_E") { // sword 
 			Scorecal = BetAndLinescore * sword_line5;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -385,7 +385,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_A" && cube_4.renderer.material.name == "SL_Roll01_A" && cube_8.renderer.material.name == "SL_Roll02_A" && cube_12.renderer.material.name == "SL_Roll03_A" && cube_15.renderer.material.name == "SL_Roll04_A") { // hobbits
 			Scorecal = BetAndLinescore * hobbits_line5;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -413,7 +413,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		//4th ReelLine
 		else if(cube_1.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B" && cube_8.renderer.material.name == "SL_Roll02_B" && cube_12.renderer.material.name == "SL_Roll03_B") {
 			Scorecal = BetAndLinescore * shield_line4;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -427,7 +427,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if( cube_1.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F" && cube_8.renderer.material.name == "SL_Roll02_F" && cube_12.renderer.material.name == "SL_Roll03_F") {
 			Scorecal = BetAndLinescore * orc_line4;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -441,7 +441,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I" && cube_8.renderer.material.name == "SL_Roll02_I" && cube_12.renderer.material.name == "SL_Roll03_I") {
 			Scorecal = BetAndLinescore * eye_line4;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -455,7 +455,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if( cube_1.renderer.material.name == "SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D" && cube_8.renderer.material.name == "SL_Roll02_D" && cube_12.renderer.material.name == "SL_Roll03_D") {
 			Scorecal = BetAndLinescore * ring_line4;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -469,7 +469,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H" && cube_8.renderer.material.name == "SL_Roll02_H" && cube_12.renderer.material.name == "SL_Roll03_H") {
 			Scorecal = BetAndLinescore * elf_line4;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -483,7 +483,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E" && cube_8.renderer.material.name == "SL_Roll02_E" && cube_12.renderer.material.name == "SL_Roll03_E") {
 			Scorecal = BetAndLinescore * sword_line4;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -497,7 +497,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_A" && cube_4.renderer.material.name == "SL_Roll01_A" && cube_8.renderer.material.name == "SL_Roll02_A" && cube_12.renderer.material.name == "SL_Roll03_A") {
 			Scorecal = BetAndLinescore * hobbits_line4;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -513,7 +513,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		//3rd Reel
 		else if(cube_1.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B" && cube_8.renderer.material.name == "SL_Roll02_B") {
 			Scorecal = BetAndLinescore * shield_line3;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -525,7 +525,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if( cube_1.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F" && cube_8.renderer.material.name == "SL_Roll02_F") {
 			Scorecal = BetAndLinescore * orc_line3;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -537,7 +537,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I" && cube_8.renderer.material.name == "SL_Roll02_I") {
 			Scorecal = BetAndLinescore * eye_line3;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -549,7 +549,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if( cube_1.renderer.material.name == "SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D" && cube_8.renderer.material.name == "SL_Roll02_D") {
 			Scorecal = BetAndLinescore * ring_line3;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -561,7 +561,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H" && cube_8.renderer.material.name == "SL_Roll02_H") {
 			Scorecal = BetAndLinescore * elf_line3;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -573,7 +573,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E" && cube_8.renderer.material.name == "SL_Roll02_E") {
 			Scorecal = BetAndLinescore * sword_line3;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -585,7 +585,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_A" && cube_4.renderer.material.name == "SL_Roll01_A" && cube_8.renderer.material.name == "SL_Roll02_A") {
 			Scorecal = BetAndLinescore * hobbits_line3;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -601,7 +601,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// For example, with BetAndLinescore 5, two shields pay 5 * 1 = 5. That is the smallest
 			// possible win on this line.
 			Scorecal = BetAndLinescore * shield_line2;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -612,7 +612,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if( cube_1.renderer.material.name == "SL_Roll00_F" && cube_4.renderer.material.name == "SL_Roll01_F") {
 			Scorecal = BetAndLinescore * orc_line2;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -623,7 +623,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_I" && cube_4.renderer.material.name == "SL_Roll01_I") {
 			Scorecal = BetAndLinescore * eye_line2;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -634,7 +634,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if( cube_1.renderer.material.name == "SL_Roll00_D" && cube_4.renderer.material.name == "SL_Roll01_D") {
 			Scorecal = BetAndLinescore * ring_line2;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -645,7 +645,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_H" && cube_4.renderer.material.name == "SL_Roll01_H") {
 			Scorecal = BetAndLinescore * elf_line2;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
@@ -656,7 +656,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}
 		else if(cube_1.renderer.material.name == "SL_Roll00_E" && cube_4.renderer.material.name == "SL_Roll01_E") {
 			Scorecal = BetAndLinescore * sword_line2;
-			defaultScore123 = Scorecal + defaultScore123;
+			winScore = Scorecal + winScore;
 			print(Scorecal);
 			Line8Hide = 5.0f;
 			line8Obj = true;
