@@ -109,12 +109,12 @@ public partial class TheLegendScript : MonoBehaviour {
 	cube_15.renderer.material.name=string.Empty;			
 }
 	void DisplayLineTexturesText()	// for select line texts
-{	SelectLineTextDisplay=SelectLineText;
-		GUI.DrawTexture(new Rect (Screen.width /2.254f,Screen.height/1.091f, Screen.width/6.67f,Screen.height/12f), LineTexturesText[SelectLineTextDisplay+1]);			
+{
+		GUI.DrawTexture(new Rect (Screen.width /2.254f,Screen.height/1.091f, Screen.width/6.67f,Screen.height/12f), LineTexturesText[SelectLineText+1]);			
 }
 	void DisplayBetTexturesText()	// for select bet texts
-{	BetTextDisplay=BetText;
-		GUI.DrawTexture(new Rect (Screen.width /3.902f,Screen.height/1.091f, Screen.width/6.67f,Screen.height/12f), BetTextureText[BetTextDisplay+1]);							
+{
+		GUI.DrawTexture(new Rect (Screen.width /3.902f,Screen.height/1.091f, Screen.width/6.67f,Screen.height/12f), BetTextureText[BetText+1]);							
 }
 	public void AddValueTolineShow()	// Add value for Line show
 {
@@ -433,9 +433,7 @@ public partial class TheLegendScript : MonoBehaviour {
 } 
 	void BetandLineValue_Fun()
 {
-		int x=SelectLineText;
-		int y =BetText;	
-	if(SelectLineText>=0 && x==SelectLineText && y==BetText)
+	if(SelectLineText>=0)
 	{
 			DisplaylineScore=(SelectLineText+1)*(BetText+1);
 			BetAndLinescore=DisplaylineScore/(SelectLineText+1);

@@ -16,9 +16,9 @@ public partial class TheLegendScript : MonoBehaviour
     void Start()
     {
         //  Sound
-        Audio_MusicStatus = (true);
+        Audio_MusicStatus = true;
 
-        Audio_SoundStatus = (true);
+        Audio_SoundStatus = true;
 
         SelectLineText = 14;
         BetText = 4;
@@ -533,7 +533,7 @@ public partial class TheLegendScript : MonoBehaviour
             // The counter rises at 35 credits per second from the moment the win was registered,
             // and the clamp stops it at the real win. Example: 2 seconds into a 50-credit win
             // shows 50, because 70 is capped; 1 second in shows 35.
-            winAmount = (int)Mathf.Clamp(curTime * 35.0f, 0.0f, (float)winScore);
+            winAmount = (int)Mathf.Clamp(curTime * 35.0f, 0.0f, winScore);
             if (payoutbool == false && minigameActiveDeactive == false && BuyCoinsBool == false)
             {
                 spritxt.Text = "You Have Won:" + winScore.ToString() + " Credits";

@@ -42,8 +42,6 @@ public partial class TheLegendScript : MonoBehaviour {
 	
 	
 	private int SelectLineText;	
-	private int SelectLineTextDisplay;
-	private int BetTextDisplay;
 	
 	public int defaultScore;
 	public int BetText;
