@@ -15,8 +15,8 @@ public partial class TheLegendScript : MonoBehaviour
 			// The five-symbol branches come first, then four, then three, then two. Only one
 			// branch runs, so the longest matching run from the left reel is the one paid. If a
 			// shorter check were moved above a longer one, a five-symbol line would pay the
-			// shorter award. For example, with BetAndLinescore 10 and shield_line5 50, Scorecal is
-			// 500 and that is added to winScore.
+			// shorter award. For example, with BetAndLinescore 10 and shield_line5 4, Scorecal is
+			// 40 and that is added to winScore.
 			Scorecal = BetAndLinescore * shield_line5;
 			winScore = winScore + Scorecal;
 			// This logs the payout that was just added, not the running total.

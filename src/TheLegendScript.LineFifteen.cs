@@ -21,7 +21,7 @@ public partial class TheLegendScript : MonoBehaviour
 		if(cube_3.renderer.material.name=="SL_Roll00_B" && cube_5.renderer.material.name=="SL_Roll01_B" && cube_9.renderer.material.name=="SL_Roll02_B" && cube_11.renderer.material.name=="SL_Roll03_B" && cube_15.renderer.material.name=="SL_Roll04_B")
 		{
 			// The win is the stake times the symbol's multiplier for that run length. If
-			// BetAndLinescore were 10 and shield_line5 were 50, Scorecal would be 500, and that
+			// BetAndLinescore were 10 with shield_line5 at 4, Scorecal would be 40, and that
 			// amount is added to the running total.
 			Scorecal = BetAndLinescore * shield_line5;
 			winScore+= Scorecal;
@@ -131,7 +131,7 @@ public partial class TheLegendScript : MonoBehaviour
 		else if(cube_3.renderer.material.name=="SL_Roll00_B" && cube_5.renderer.material.name=="SL_Roll01_B" && cube_9.renderer.material.name=="SL_Roll02_B" && cube_11.renderer.material.name=="SL_Roll03_B")
 		{
 			// The shield multiplier here is shield_line4 in place of shield_line5, with the same
-			// stake. If shield_line4 were 20 and BetAndLinescore were 10, the win would be 200.
+			// stake. With shield_line4 at 3 and BetAndLinescore at 10, the win would be 30.
 			Scorecal = BetAndLinescore * shield_line4;
 			winScore+= Scorecal;
 			print(Scorecal);

@@ -22,7 +22,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		   cube_15.renderer.material.name == "SL_Roll04_B") {
 						
 			// The win is the bet value times the per-symbol award for a five-run, e.g.
-			// BetAndLinescore 10 with shield_line5 of 50 gives Scorecal 500.
+			// BetAndLinescore 10 with shield_line5 of 4 gives Scorecal 40.
 			Scorecal = BetAndLinescore * (shield_line5);
 			winScore += Scorecal;
 			print (Scorecal);
@@ -423,7 +423,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_3.renderer.material.name == "SL_Roll00_B" &&
 		         cube_5.renderer.material.name == "SL_Roll01_B") {
 						
-			// Two-run payout, e.g. BetAndLinescore 10 with shield_line2 of 2 gives 20.
+			// Two-run payout, e.g. BetAndLinescore 10 with shield_line2 of 1 gives 10.
 			Scorecal = BetAndLinescore * (shield_line2);
 			winScore += Scorecal;
 			print (Scorecal);

@@ -14,7 +14,7 @@ public partial class TheLegendScript : MonoBehaviour
 		if (cube_1.renderer.material.name=="SL_Roll00_B" && cube_5.renderer.material.name == "SL_Roll01_B" && cube_9.renderer.material.name == "SL_Roll02_B" && cube_11.renderer.material.name == "SL_Roll03_B" && cube_13.renderer.material.name == "SL_Roll04_B")
 			{
 			// Scorecal holds only this line's win and is overwritten by every paying branch. For
-			// example, a BetAndLinescore of 10 and a shield_line5 of 50 give 500.
+			// example, a BetAndLinescore of 10 and a shield_line5 of 4 give 40.
 			Scorecal = BetAndLinescore * shield_line5;
 			// The total only grows here and is not reset in this method, so wins from earlier
 			// lines stay in it.

@@ -21,7 +21,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			cube_11.renderer.material.name=="SL_Roll03_B" && cube_13.renderer.material.name=="SL_Roll04_B"){
 			
 			// Payout is bet times the per-symbol multiplier, e.g. BetAndLinescore 10 with
-			// shield_line5 at 50 gives Scorecal 500. The result is added to the running total, not
+			// shield_line5 at 4 gives Scorecal 40. The result is added to the running total, not
 			// assigned, so earlier lines in the same spin are kept.
 			Scorecal = BetAndLinescore * shield_line5;
 			winScore = winScore + Scorecal;

@@ -14,7 +14,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		// longest run from the left pays. Only one branch can run per call.
 		if((cube_3.renderer.material.name=="SL_Roll00_B")&&(cube_6.renderer.material.name=="SL_Roll01_B")&&(cube_8.renderer.material.name=="SL_Roll02_B") &&(cube_10.renderer.material.name=="SL_Roll03_B") &&(cube_13.renderer.material.name=="SL_Roll04_B")){
 			// The payout is bet times the symbol's five-match rate. For example, BetAndLinescore
-			// 10 times shield_line5 50 gives Scorecal 500, which is then added to winScore.
+			// 10 times shield_line5 4 gives Scorecal 40, which is then added to winScore.
 			Scorecal=BetAndLinescore*shield_line5;
 			winScore=winScore+Scorecal;
 			// This prints each line's win amount to the Unity console, once per winning branch.
@@ -137,8 +137,8 @@ public partial class TheLegendScript : MonoBehaviour {
 
 		else if((cube_3.renderer.material.name=="SL_Roll00_B")&&(cube_6.renderer.material.name=="SL_Roll01_B")&&(cube_8.renderer.material.name=="SL_Roll02_B") &&(cube_10.renderer.material.name=="SL_Roll03_B")){
 			
-			// The four-match rate applies, so with BetAndLinescore 10 and shield_line4 20 the gain
-			// is 200.
+			// The four-match rate applies, so with BetAndLinescore 10 and shield_line4 3 the gain
+			// is 30.
 			Scorecal=BetAndLinescore*shield_line4;
 			winScore=winScore+Scorecal;
 			print (Scorecal);
@@ -239,8 +239,8 @@ public partial class TheLegendScript : MonoBehaviour {
 		
 		else if((cube_3.renderer.material.name=="SL_Roll00_B")&&(cube_6.renderer.material.name=="SL_Roll01_B")&&(cube_8.renderer.material.name=="SL_Roll02_B")){
 			
-			// The three-match rate applies, so with BetAndLinescore 10 and shield_line3 5 the gain
-			// is 50.
+			// The three-match rate applies, so with BetAndLinescore 10 and shield_line3 2 the gain
+			// is 20.
 			Scorecal=BetAndLinescore*shield_line3;
 			winScore=winScore+Scorecal;
 			print (Scorecal);

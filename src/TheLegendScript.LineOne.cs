@@ -17,7 +17,7 @@ public partial class TheLegendScript : MonoBehaviour
 		if(cube_2.renderer.material.name=="SL_Roll00_B" && cube_5.renderer.material.name=="SL_Roll01_B" && cube_8.renderer.material.name=="SL_Roll02_B" && cube_11.renderer.material.name=="SL_Roll03_B" && cube_14.renderer.material.name=="SL_Roll04_B" ) {
 			
 			// The payout is the bet per line times the symbol's five-of-a-kind multiplier. For
-			// example, BetAndLinescore 10 with shield_line5 20 gives Scorecal 200, which is then
+			// example, BetAndLinescore 10 with shield_line5 4 gives Scorecal 40, which is then
 			// added to the running score.
 			Scorecal = BetAndLinescore * shield_line5;
 			winScore += Scorecal;

@@ -32,7 +32,7 @@ public partial class TheLegendScript : MonoBehaviour
 	{
 		
 		// Payout is the bet per line times the symbol's five-of-a-kind multiplier. For example, a
-		// BetAndLinescore of 10 with a shield_line5 of 50 adds 500 to winScore.
+		// BetAndLinescore of 10 with a shield_line5 of 4 adds 40 to winScore.
 		Scorecal = BetAndLinescore * shield_line5;
 		winScore += Scorecal;
 		print (Scorecal);

@@ -19,7 +19,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		if (cube_2.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B" && cube_8.renderer.material.name == "SL_Roll02_B" && cube_12.renderer.material.name == "SL_Roll03_B" && cube_14.renderer.material.name == "SL_Roll04_B") 
 		{
 		    // Payout is the bet value times the table entry for this symbol and run length. For
-		    // example, BetAndLinescore 10 with shield_line5 of 50 gives Scorecal 500.
+		    // example, BetAndLinescore 10 with shield_line5 of 4 gives Scorecal 40.
 		    Scorecal = (BetAndLinescore * shield_line5);
 		    // winScore is only ever added to here, never reset, so a win accumulates into
 		    // the total and earlier lines' wins are kept.
@@ -341,7 +341,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_2.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B") 
 		{
 		    // A two-symbol run is scored the same way, for example BetAndLinescore 10 with
-		    // shield_line2 of 2 gives 20.
+		    // shield_line2 of 1 gives 10.
 		    Scorecal = (BetAndLinescore * shield_line2);
 		    winScore = (winScore + Scorecal);
 		    print(Scorecal);

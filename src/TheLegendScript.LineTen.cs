@@ -12,7 +12,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// If no branch matches, nothing on this line changes.
 			if(cube_2.renderer.material.name=="SL_Roll00_B" 	&& cube_4.renderer.material.name=="SL_Roll01_B" && cube_7.renderer.material.name=="SL_Roll02_B" && cube_10.renderer.material.name=="SL_Roll03_B" && cube_14.renderer.material.name=="SL_Roll04_B"){ //Line 10
 			// The win is the line's bet multiplied by that symbol's payout for this run length.
-			// For example, if BetAndLinescore is 2 and shield_line5 is 50, Scorecal is 100, and
+			// For example, if BetAndLinescore is 2 and shield_line5 is 4, Scorecal is 8, and
 			// that is added to the running total.
 			Scorecal=BetAndLinescore*shield_line5; 
 			winScore+=Scorecal;

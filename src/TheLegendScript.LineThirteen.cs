@@ -20,8 +20,8 @@ public partial class TheLegendScript : MonoBehaviour
 		if (cube_3.renderer.material.name=="SL_Roll00_B" && cube_5.renderer.material.name=="SL_Roll01_B" && cube_8.renderer.material.name=="SL_Roll02_B" && cube_11.renderer.material.name=="SL_Roll03_B" && cube_15.renderer.material.name=="SL_Roll04_B")
 		{
 			// Scorecal holds only this line's win and is overwritten on every hit. The running
-			// total is winScore. Example: BetAndLinescore 10 times a shield_line5 of 50
-			// gives Scorecal 500.
+			// total is winScore. Example: BetAndLinescore 10 times a shield_line5 of 4
+			// gives Scorecal 40.
 			Scorecal= BetAndLinescore*shield_line5;
 			winScore+= Scorecal;
 			print (Scorecal);

@@ -17,7 +17,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		if(cube_1.renderer.material.name =="SL_Roll00_B" && cube_5.renderer.material.name =="SL_Roll01_B" && cube_8.renderer.material.name =="SL_Roll02_B" && cube_11.renderer.material.name =="SL_Roll03_B" && cube_13.renderer.material.name =="SL_Roll04_B")
 		{
 			// The win is the bet times the symbol's five-of-a-kind payout. For example, a
-			// BetAndLinescore of 2 and a shield_line5 of 100 add 200.
+			// BetAndLinescore of 2 and a shield_line5 of 4 add 8.
 			Scorecal = BetAndLinescore * shield_line5;
 			// The running total is only ever increased here and is never reset, so it builds up
 			// across all lines of the spin.
@@ -27,7 +27,7 @@ public partial class TheLegendScript : MonoBehaviour {
 			// Only LineSound12 differs by match length.
 			Line12Hide = 5.0f;
 			line12Obj = true;	
-			// LineSound12 holds the match count from 2 to 5 and picks the win sound for this line.
+			// LineSound12 holds the match count from 2 to 5 and picks the cells the highlight lights.
 			LineSound12 = 5;
 			// Glow indices 0, 4, 7, 10, 12 are the award cells matching cube_1, 5, 8, 11, 13.
 			// AwardObjGlow is indexed by symbol: 0 shield, 1 orc, 2 eye, 3 ring, 4 elf, 5 sword, 6

@@ -16,7 +16,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		{
 			
 			// The payout is the bet value times the symbol's five-in-a-row multiplier. For
-			// example, with BetAndLinescore at 10 and shield_line5 at 50, this adds 500. The
+			// example, with BetAndLinescore at 10 and shield_line5 at 4, this adds 40. The
 			// product is an int, and in the default unchecked context a large enough product wraps
 			// around instead of throwing.
 			Scorecal = BetAndLinescore * shield_line5;
@@ -162,7 +162,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B" && cube_7.renderer.material.name == "SL_Roll02_B"
 			                                                   && cube_10.renderer.material.name == "SL_Roll03_B"){
 			
-			// With BetAndLinescore at 10 and shield_line4 at 20, this adds 200.
+			// With BetAndLinescore at 10 and shield_line4 at 3, this adds 30.
 			Scorecal = BetAndLinescore * shield_line4;
 			winScore = winScore + Scorecal;
 			print(Scorecal);
@@ -279,7 +279,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		}                         
 		else if (cube_1.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B" && cube_7.renderer.material.name == "SL_Roll02_B"){
 			
-			// With BetAndLinescore at 10 and shield_line3 at 5, this adds 50.
+			// With BetAndLinescore at 10 and shield_line3 at 2, this adds 20.
 			Scorecal = BetAndLinescore * shield_line3;
 			winScore = winScore + Scorecal;
 			print(Scorecal);
@@ -380,7 +380,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if (cube_1.renderer.material.name == "SL_Roll00_B" && cube_4.renderer.material.name == "SL_Roll01_B"){
 			
 			print("hi");
-			// With BetAndLinescore at 10 and shield_line2 at 2, this adds 20. If any multiplier
+			// With BetAndLinescore at 10 and shield_line2 at 1, this adds 10. If any multiplier
 			// field is 0, the branch still runs: the win adds 0 to the score, but the glow and
 			// sound values are still set.
 			Scorecal = BetAndLinescore * shield_line2;

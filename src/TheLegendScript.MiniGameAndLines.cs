@@ -174,7 +174,7 @@ public partial class TheLegendScript : MonoBehaviour {
 		else if(cube_1.renderer.material.name == "SL_Roll00_M10" && cube_4.renderer.material.name == "SL_Roll01_M10" && cube_7.renderer.material.name == "SL_Roll02_M10" && cube_10.renderer.material.name == "SL_Roll03_M20" && cube_13.renderer.material.name == "SL_Roll04_M20")
 		{
 			// The award is the line bet times the multiplier. For example, BetAndLinescore 5 and
-			// Dragon_Legend 20 give Scorecal 100, which is added to winScore.
+			// Dragon_Legend 100 give Scorecal 500, which is added to winScore.
 			Scorecal = BetAndLinescore * Dragon_Legend;
 			winScore = winScore + Scorecal;
 			print (Scorecal);

@@ -289,8 +289,8 @@ public partial class TheLegendScript : MonoBehaviour {
 			Line8Hide = 5.0f;
 			line8Obj = true;
 			
-			// LineSound8 holds the run length, from 2 to 5. This lets the win sound grow with the
-			// size of the win.
+			// LineSound8 holds the run length, from 2 to 5. The highlight reads it to light that
+			// many cells.
 			LineSound8=5;
 			
 			// Only the cells that are part of the run are lit, and they take the glow material of
